@@ -1,0 +1,9 @@
+namespace TALVIRIX.Reader.BackgroundWorker
+{
+    public abstract class BaseBackgroundWorker
+    {
+        protected BaseBackgroundWorker()
+        {
+        }
+    }
+}

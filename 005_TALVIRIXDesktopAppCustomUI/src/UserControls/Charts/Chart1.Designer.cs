@@ -1,0 +1,826 @@
+namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
+{
+    partial class Chart1
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panel_rightSensor = new System.Windows.Forms.Panel();
+            this.tPanel3 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.panel16 = new System.Windows.Forms.Panel();
+            this.tLabel6 = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.button6 = new System.Windows.Forms.Button();
+            this.button7 = new System.Windows.Forms.Button();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.tLabel4 = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.button4 = new System.Windows.Forms.Button();
+            this.button5 = new System.Windows.Forms.Button();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.tLabel3 = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.button2 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.tLabel2 = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.button1 = new System.Windows.Forms.Button();
+            this.button_addTime = new System.Windows.Forms.Button();
+            this.tLabel5 = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.tPanel2 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.tPanel1 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.tPanel8 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.tLabel_currentTime = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.tLabel_savedTime = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.tLabel_datetimeFetchData = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.tLabel_autoAgAo = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.tPanel4 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.PanelInfo = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.infoSensor1 = new InfoSensor();
+            this.tPanel6 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.tSensor2 = new TALVIRIX.DesktopApp.CustomUI.UserControls.Home.TSensor();
+            this.tPanelSensor1 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.tPanelSensor2 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.tPanelSensor3 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.tPanelSensor4 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.panel_dothi = new System.Windows.Forms.Panel();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.tLabel_chartLoading = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.chartComponent1 = new TALVIRIX.DesktopApp.CustomUI.Components.ChartComponent(this.components);
+            this.panel_rowHeader = new System.Windows.Forms.Panel();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.tLabel10 = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.tLabel9 = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.tLabel8 = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.tLabel_name = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.tLabel_currentValue = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.tLabel_ID = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.tPanel5 = new TALVIRIX.DesktopApp.CustomUI.Components.TPanel(this.components);
+            this.tLabel_bottomTime = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.tLabel_offlineMode = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.tLabel_topTime = new TALVIRIX.DesktopApp.CustomUI.Components.TLabel(this.components);
+            this.timerRunWhenStart1 = new TALVIRIX.DesktopApp.CustomUI.Components.TimerRunWhenStart(this.components);
+            this.panel_rightSensor.SuspendLayout();
+            this.tPanel3.SuspendLayout();
+            this.panel16.SuspendLayout();
+            this.panel15.SuspendLayout();
+            this.panel14.SuspendLayout();
+            this.panel13.SuspendLayout();
+            this.tPanel1.SuspendLayout();
+            this.tPanel8.SuspendLayout();
+            this.tPanel4.SuspendLayout();
+            this.PanelInfo.SuspendLayout();
+            this.tPanel6.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.tSensor2.SuspendLayout();
+            this.panel_dothi.SuspendLayout();
+            this.panel11.SuspendLayout();
+            this.panel10.SuspendLayout();
+            this.panel_rowHeader.SuspendLayout();
+            this.panel12.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.panel9.SuspendLayout();
+            this.panel7.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.panel8.SuspendLayout();
+            this.tPanel5.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.SuspendLayout();
+
+            this.panel_rightSensor.Controls.Add(this.tPanel3);
+            this.panel_rightSensor.Controls.Add(this.tPanel2);
+            this.panel_rightSensor.Controls.Add(this.tPanel1);
+            this.panel_rightSensor.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel_rightSensor.Location = new System.Drawing.Point(864, 0);
+            this.panel_rightSensor.Margin = new System.Windows.Forms.Padding(4);
+            this.panel_rightSensor.Name = "panel_rightSensor";
+            this.panel_rightSensor.Size = new System.Drawing.Size(175, 789);
+            this.panel_rightSensor.TabIndex = 8;
+
+            this.tPanel3.Controls.Add(this.panel16);
+            this.tPanel3.Controls.Add(this.panel15);
+            this.tPanel3.Controls.Add(this.panel14);
+            this.tPanel3.Controls.Add(this.panel13);
+            this.tPanel3.Controls.Add(this.tLabel5);
+            this.tPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tPanel3.Location = new System.Drawing.Point(0, 211);
+            this.tPanel3.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanel3.Name = "tPanel3";
+            this.tPanel3.Size = new System.Drawing.Size(175, 578);
+            this.tPanel3.TabIndex = 2;
+
+            this.panel16.Controls.Add(this.tLabel6);
+            this.panel16.Controls.Add(this.button6);
+            this.panel16.Controls.Add(this.button7);
+            this.panel16.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel16.Location = new System.Drawing.Point(0, 194);
+            this.panel16.Name = "panel16";
+            this.panel16.Size = new System.Drawing.Size(175, 46);
+            this.panel16.TabIndex = 5;
+
+            this.tLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.tLabel6.Dock = System.Windows.Forms.DockStyle.Right;
+            this.tLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel6.ForeColor = System.Drawing.Color.Black;
+            this.tLabel6.Location = new System.Drawing.Point(95, 0);
+            this.tLabel6.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel6.Name = "tLabel6";
+            this.tLabel6.Size = new System.Drawing.Size(80, 46);
+            this.tLabel6.TabIndex = 15;
+            this.tLabel6.Text = "1 hour";
+            this.tLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.button6.BackgroundImage = global::TALVIRIX.DesktopApp.CustomUI.Properties.Resources.plus_2;
+            this.button6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button6.Location = new System.Drawing.Point(52, 3);
+            this.button6.Name = "button6";
+            this.button6.Size = new System.Drawing.Size(40, 40);
+            this.button6.TabIndex = 14;
+            this.button6.Tag = "3600";
+            this.button6.UseVisualStyleBackColor = true;
+            this.button6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseDown);
+            this.button6.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseUp);
+
+            this.button7.BackgroundImage = global::TALVIRIX.DesktopApp.CustomUI.Properties.Resources.subtract_2;
+            this.button7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button7.Location = new System.Drawing.Point(6, 3);
+            this.button7.Name = "button7";
+            this.button7.Size = new System.Drawing.Size(40, 40);
+            this.button7.TabIndex = 13;
+            this.button7.Tag = "-3600";
+            this.button7.UseVisualStyleBackColor = true;
+            this.button7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseDown);
+            this.button7.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseUp);
+
+            this.panel15.Controls.Add(this.tLabel4);
+            this.panel15.Controls.Add(this.button4);
+            this.panel15.Controls.Add(this.button5);
+            this.panel15.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel15.Location = new System.Drawing.Point(0, 148);
+            this.panel15.Name = "panel15";
+            this.panel15.Size = new System.Drawing.Size(175, 46);
+            this.panel15.TabIndex = 4;
+
+            this.tLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.tLabel4.Dock = System.Windows.Forms.DockStyle.Right;
+            this.tLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel4.ForeColor = System.Drawing.Color.Black;
+            this.tLabel4.Location = new System.Drawing.Point(95, 0);
+            this.tLabel4.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel4.Name = "tLabel4";
+            this.tLabel4.Size = new System.Drawing.Size(80, 46);
+            this.tLabel4.TabIndex = 15;
+            this.tLabel4.Text = "4 min";
+            this.tLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.button4.BackgroundImage = global::TALVIRIX.DesktopApp.CustomUI.Properties.Resources.plus_2;
+            this.button4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button4.Location = new System.Drawing.Point(52, 3);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(40, 40);
+            this.button4.TabIndex = 14;
+            this.button4.Tag = "240";
+            this.button4.UseVisualStyleBackColor = true;
+            this.button4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseDown);
+            this.button4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseUp);
+
+            this.button5.BackgroundImage = global::TALVIRIX.DesktopApp.CustomUI.Properties.Resources.subtract_2;
+            this.button5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button5.Location = new System.Drawing.Point(6, 3);
+            this.button5.Name = "button5";
+            this.button5.Size = new System.Drawing.Size(40, 40);
+            this.button5.TabIndex = 13;
+            this.button5.Tag = "-240";
+            this.button5.UseVisualStyleBackColor = true;
+            this.button5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseDown);
+            this.button5.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseUp);
+
+            this.panel14.Controls.Add(this.tLabel3);
+            this.panel14.Controls.Add(this.button2);
+            this.panel14.Controls.Add(this.button3);
+            this.panel14.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel14.Location = new System.Drawing.Point(0, 102);
+            this.panel14.Name = "panel14";
+            this.panel14.Size = new System.Drawing.Size(175, 46);
+            this.panel14.TabIndex = 3;
+
+            this.tLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.tLabel3.Dock = System.Windows.Forms.DockStyle.Right;
+            this.tLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel3.ForeColor = System.Drawing.Color.Black;
+            this.tLabel3.Location = new System.Drawing.Point(95, 0);
+            this.tLabel3.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel3.Name = "tLabel3";
+            this.tLabel3.Size = new System.Drawing.Size(80, 46);
+            this.tLabel3.TabIndex = 15;
+            this.tLabel3.Text = "48 sec";
+            this.tLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.button2.BackgroundImage = global::TALVIRIX.DesktopApp.CustomUI.Properties.Resources.plus_2;
+            this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button2.Location = new System.Drawing.Point(52, 3);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(40, 40);
+            this.button2.TabIndex = 14;
+            this.button2.Tag = "48";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseDown);
+            this.button2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseUp);
+
+            this.button3.BackgroundImage = global::TALVIRIX.DesktopApp.CustomUI.Properties.Resources.subtract_2;
+            this.button3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button3.Location = new System.Drawing.Point(6, 3);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(40, 40);
+            this.button3.TabIndex = 13;
+            this.button3.Tag = "-48";
+            this.button3.UseVisualStyleBackColor = true;
+            this.button3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseDown);
+            this.button3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseUp);
+
+            this.panel13.Controls.Add(this.tLabel2);
+            this.panel13.Controls.Add(this.button1);
+            this.panel13.Controls.Add(this.button_addTime);
+            this.panel13.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel13.Location = new System.Drawing.Point(0, 56);
+            this.panel13.Name = "panel13";
+            this.panel13.Size = new System.Drawing.Size(175, 46);
+            this.panel13.TabIndex = 2;
+
+            this.tLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.tLabel2.Dock = System.Windows.Forms.DockStyle.Right;
+            this.tLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel2.ForeColor = System.Drawing.Color.Black;
+            this.tLabel2.Location = new System.Drawing.Point(95, 0);
+            this.tLabel2.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel2.Name = "tLabel2";
+            this.tLabel2.Size = new System.Drawing.Size(80, 46);
+            this.tLabel2.TabIndex = 15;
+            this.tLabel2.Text = "8 sec";
+            this.tLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.button1.BackgroundImage = global::TALVIRIX.DesktopApp.CustomUI.Properties.Resources.plus_2;
+            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button1.Location = new System.Drawing.Point(52, 3);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(40, 40);
+            this.button1.TabIndex = 14;
+            this.button1.Tag = "8";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseDown);
+            this.button1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseUp);
+
+            this.button_addTime.BackgroundImage = global::TALVIRIX.DesktopApp.CustomUI.Properties.Resources.subtract_2;
+            this.button_addTime.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button_addTime.Location = new System.Drawing.Point(6, 3);
+            this.button_addTime.Name = "button_addTime";
+            this.button_addTime.Size = new System.Drawing.Size(40, 40);
+            this.button_addTime.TabIndex = 13;
+            this.button_addTime.Tag = "-8";
+            this.button_addTime.UseVisualStyleBackColor = true;
+            this.button_addTime.MouseDown += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseDown);
+            this.button_addTime.MouseUp += new System.Windows.Forms.MouseEventHandler(this.button_addTime_MouseUp);
+
+            this.tLabel5.BackColor = System.Drawing.Color.Gray;
+            this.tLabel5.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel5.ForeColor = System.Drawing.Color.Black;
+            this.tLabel5.Location = new System.Drawing.Point(0, 0);
+            this.tLabel5.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel5.Name = "tLabel5";
+            this.tLabel5.Size = new System.Drawing.Size(175, 56);
+            this.tLabel5.TabIndex = 1;
+            this.tLabel5.Text = "THỜI GIAN";
+            this.tLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.tPanel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tPanel2.Location = new System.Drawing.Point(0, 167);
+            this.tPanel2.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanel2.Name = "tPanel2";
+            this.tPanel2.Size = new System.Drawing.Size(175, 44);
+            this.tPanel2.TabIndex = 1;
+
+            this.tPanel1.BackColor = System.Drawing.Color.Black;
+            this.tPanel1.Controls.Add(this.tPanel8);
+            this.tPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tPanel1.Location = new System.Drawing.Point(0, 0);
+            this.tPanel1.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanel1.Name = "tPanel1";
+            this.tPanel1.Size = new System.Drawing.Size(175, 167);
+            this.tPanel1.TabIndex = 0;
+
+            this.tPanel8.BackColor = System.Drawing.Color.Black;
+            this.tPanel8.Controls.Add(this.tLabel_currentTime);
+            this.tPanel8.Controls.Add(this.tLabel_savedTime);
+            this.tPanel8.Controls.Add(this.tLabel_datetimeFetchData);
+            this.tPanel8.Controls.Add(this.tLabel_autoAgAo);
+            this.tPanel8.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tPanel8.Location = new System.Drawing.Point(0, 0);
+            this.tPanel8.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanel8.Name = "tPanel8";
+            this.tPanel8.Size = new System.Drawing.Size(175, 153);
+            this.tPanel8.TabIndex = 1;
+
+            this.tLabel_currentTime.BackColor = System.Drawing.Color.Transparent;
+            this.tLabel_currentTime.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tLabel_currentTime.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
+            this.tLabel_currentTime.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.tLabel_currentTime.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.tLabel_currentTime.Location = new System.Drawing.Point(0, 100);
+            this.tLabel_currentTime.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_currentTime.Name = "tLabel_currentTime";
+            this.tLabel_currentTime.Size = new System.Drawing.Size(175, 53);
+            this.tLabel_currentTime.TabIndex = 3;
+            this.tLabel_currentTime.Text = "2023.08.03\r\n12:00:00";
+            this.tLabel_currentTime.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.tLabel_savedTime.BackColor = System.Drawing.Color.Transparent;
+            this.tLabel_savedTime.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tLabel_savedTime.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
+            this.tLabel_savedTime.ForeColor = System.Drawing.Color.Yellow;
+            this.tLabel_savedTime.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.tLabel_savedTime.Location = new System.Drawing.Point(0, 50);
+            this.tLabel_savedTime.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_savedTime.Name = "tLabel_savedTime";
+            this.tLabel_savedTime.Size = new System.Drawing.Size(175, 50);
+            this.tLabel_savedTime.TabIndex = 2;
+            this.tLabel_savedTime.Text = "2023.08.03\r\n12:00:00";
+            this.tLabel_savedTime.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.tLabel_datetimeFetchData.BackColor = System.Drawing.Color.Transparent;
+            this.tLabel_datetimeFetchData.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tLabel_datetimeFetchData.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
+            this.tLabel_datetimeFetchData.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
+            this.tLabel_datetimeFetchData.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.tLabel_datetimeFetchData.Location = new System.Drawing.Point(0, 0);
+            this.tLabel_datetimeFetchData.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_datetimeFetchData.Name = "tLabel_datetimeFetchData";
+            this.tLabel_datetimeFetchData.Size = new System.Drawing.Size(175, 50);
+            this.tLabel_datetimeFetchData.TabIndex = 1;
+            this.tLabel_datetimeFetchData.Text = "2023.08.03\r\n12:00:00";
+            this.tLabel_datetimeFetchData.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.tLabel_autoAgAo.BackColor = System.Drawing.Color.Gray;
+            this.tLabel_autoAgAo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.tLabel_autoAgAo.ForeColor = System.Drawing.Color.Black;
+            this.tLabel_autoAgAo.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.tLabel_autoAgAo.Location = new System.Drawing.Point(0, 0);
+            this.tLabel_autoAgAo.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_autoAgAo.Name = "tLabel_autoAgAo";
+            this.tLabel_autoAgAo.Size = new System.Drawing.Size(100, 23);
+            this.tLabel_autoAgAo.TabIndex = 0;
+            this.tLabel_autoAgAo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.tPanel4.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.tPanel4.Controls.Add(this.PanelInfo);
+            this.tPanel4.Controls.Add(this.tPanel6);
+            this.tPanel4.Controls.Add(this.tPanel5);
+            this.tPanel4.Controls.Add(this.panel2);
+            this.tPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tPanel4.Location = new System.Drawing.Point(0, 0);
+            this.tPanel4.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanel4.Name = "tPanel4";
+            this.tPanel4.Size = new System.Drawing.Size(864, 789);
+            this.tPanel4.TabIndex = 9;
+
+            this.PanelInfo.Controls.Add(this.infoSensor1);
+            this.PanelInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PanelInfo.Location = new System.Drawing.Point(334, 20);
+            this.PanelInfo.Margin = new System.Windows.Forms.Padding(0);
+            this.PanelInfo.Name = "PanelInfo";
+            this.PanelInfo.Size = new System.Drawing.Size(530, 731);
+            this.PanelInfo.TabIndex = 6;
+
+            this.infoSensor1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.infoSensor1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.infoSensor1.Location = new System.Drawing.Point(0, 0);
+            this.infoSensor1.Name = "infoSensor1";
+            this.infoSensor1.Size = new System.Drawing.Size(530, 609);
+            this.infoSensor1.TabIndex = 0;
+
+            this.tPanel6.Controls.Add(this.panel1);
+            this.tPanel6.Dock = System.Windows.Forms.DockStyle.Left;
+            this.tPanel6.Location = new System.Drawing.Point(0, 20);
+            this.tPanel6.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanel6.Name = "tPanel6";
+            this.tPanel6.Size = new System.Drawing.Size(334, 731);
+            this.tPanel6.TabIndex = 5;
+
+            this.panel1.Controls.Add(this.tSensor2);
+            this.panel1.Controls.Add(this.panel_dothi);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(334, 731);
+            this.panel1.TabIndex = 4;
+
+            this.tSensor2.BackColor = System.Drawing.Color.Black;
+            this.tSensor2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tSensor2.Controls.Add(this.tPanelSensor1);
+            this.tSensor2.Controls.Add(this.tPanelSensor2);
+            this.tSensor2.Controls.Add(this.tPanelSensor3);
+            this.tSensor2.Controls.Add(this.tPanelSensor4);
+            this.tSensor2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tSensor2.Location = new System.Drawing.Point(232, 0);
+            this.tSensor2.Margin = new System.Windows.Forms.Padding(0);
+            this.tSensor2.Name = "tSensor2";
+            this.tSensor2.Size = new System.Drawing.Size(102, 147);
+            this.tSensor2.TabIndex = 5;
+            this.tSensor2.UpdateLockControlState = null;
+
+            this.tPanelSensor1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tPanelSensor1.Location = new System.Drawing.Point(0, 0);
+            this.tPanelSensor1.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanelSensor1.Name = "tPanelSensor1";
+            this.tPanelSensor1.Size = new System.Drawing.Size(100, 145);
+            this.tPanelSensor1.TabIndex = 0;
+
+            this.tPanelSensor2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tPanelSensor2.Location = new System.Drawing.Point(0, 0);
+            this.tPanelSensor2.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanelSensor2.Name = "tPanelSensor2";
+            this.tPanelSensor2.Size = new System.Drawing.Size(100, 145);
+            this.tPanelSensor2.TabIndex = 0;
+
+            this.tPanelSensor3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tPanelSensor3.Location = new System.Drawing.Point(0, 0);
+            this.tPanelSensor3.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanelSensor3.Name = "tPanelSensor3";
+            this.tPanelSensor3.Size = new System.Drawing.Size(100, 145);
+            this.tPanelSensor3.TabIndex = 0;
+
+            this.tPanelSensor4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tPanelSensor4.Location = new System.Drawing.Point(0, 0);
+            this.tPanelSensor4.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanelSensor4.Name = "tPanelSensor4";
+            this.tPanelSensor4.Size = new System.Drawing.Size(100, 145);
+            this.tPanelSensor4.TabIndex = 0;
+
+            this.panel_dothi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel_dothi.Controls.Add(this.panel11);
+            this.panel_dothi.Controls.Add(this.panel_rowHeader);
+            this.panel_dothi.Controls.Add(this.panel4);
+            this.panel_dothi.Controls.Add(this.panel3);
+            this.panel_dothi.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel_dothi.Location = new System.Drawing.Point(0, 0);
+            this.panel_dothi.Name = "panel_dothi";
+            this.panel_dothi.Size = new System.Drawing.Size(232, 731);
+            this.panel_dothi.TabIndex = 0;
+
+            this.panel11.Controls.Add(this.panel10);
+            this.panel11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel11.Location = new System.Drawing.Point(0, 62);
+            this.panel11.Name = "panel11";
+            this.panel11.Size = new System.Drawing.Size(230, 667);
+            this.panel11.TabIndex = 8;
+
+            this.panel10.Controls.Add(this.tLabel_chartLoading);
+            this.panel10.Controls.Add(this.chartComponent1);
+            this.panel10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel10.Location = new System.Drawing.Point(0, 0);
+            this.panel10.Name = "panel10";
+            this.panel10.Size = new System.Drawing.Size(230, 667);
+            this.panel10.TabIndex = 8;
+
+            this.tLabel_chartLoading.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.tLabel_chartLoading.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.tLabel_chartLoading.ForeColor = System.Drawing.Color.Black;
+            this.tLabel_chartLoading.Location = new System.Drawing.Point(0, 647);
+            this.tLabel_chartLoading.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_chartLoading.Name = "tLabel_chartLoading";
+            this.tLabel_chartLoading.Size = new System.Drawing.Size(230, 20);
+            this.tLabel_chartLoading.TabIndex = 1;
+            this.tLabel_chartLoading.Text = "Đang tải...";
+            this.tLabel_chartLoading.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.chartComponent1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartComponent1.IsLoadingData = false;
+            this.chartComponent1.IsMouseDown = false;
+            this.chartComponent1.IsMouseMove = false;
+            this.chartComponent1.Location = new System.Drawing.Point(0, 0);
+            this.chartComponent1.Name = "chartComponent1";
+            this.chartComponent1.Size = new System.Drawing.Size(230, 667);
+            this.chartComponent1.TabIndex = 0;
+            this.chartComponent1.Text = "chartComponent1";
+
+            this.panel_rowHeader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel_rowHeader.Controls.Add(this.panel12);
+            this.panel_rowHeader.Controls.Add(this.panel5);
+            this.panel_rowHeader.Controls.Add(this.panel9);
+            this.panel_rowHeader.Controls.Add(this.panel7);
+            this.panel_rowHeader.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_rowHeader.Location = new System.Drawing.Point(0, 40);
+            this.panel_rowHeader.Name = "panel_rowHeader";
+            this.panel_rowHeader.Size = new System.Drawing.Size(230, 22);
+            this.panel_rowHeader.TabIndex = 2;
+
+            this.panel12.Controls.Add(this.tLabel10);
+            this.panel12.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel12.Location = new System.Drawing.Point(199, 0);
+            this.panel12.Name = "panel12";
+            this.panel12.Size = new System.Drawing.Size(30, 20);
+            this.panel12.TabIndex = 7;
+
+            this.tLabel10.BackColor = System.Drawing.Color.Black;
+            this.tLabel10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tLabel10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tLabel10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel10.ForeColor = System.Drawing.Color.White;
+            this.tLabel10.Location = new System.Drawing.Point(0, 0);
+            this.tLabel10.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel10.Name = "tLabel10";
+            this.tLabel10.Size = new System.Drawing.Size(30, 20);
+            this.tLabel10.TabIndex = 8;
+            this.tLabel10.Text = "2";
+            this.tLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.panel5.Controls.Add(this.tLabel9);
+            this.panel5.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel5.Location = new System.Drawing.Point(169, 0);
+            this.panel5.Name = "panel5";
+            this.panel5.Size = new System.Drawing.Size(30, 20);
+            this.panel5.TabIndex = 6;
+
+            this.tLabel9.BackColor = System.Drawing.Color.Black;
+            this.tLabel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tLabel9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tLabel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel9.ForeColor = System.Drawing.Color.White;
+            this.tLabel9.Location = new System.Drawing.Point(0, 0);
+            this.tLabel9.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel9.Name = "tLabel9";
+            this.tLabel9.Size = new System.Drawing.Size(30, 20);
+            this.tLabel9.TabIndex = 8;
+            this.tLabel9.Text = "1";
+            this.tLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.panel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel9.Controls.Add(this.tLabel8);
+            this.panel9.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel9.Location = new System.Drawing.Point(139, 0);
+            this.panel9.Name = "panel9";
+            this.panel9.Size = new System.Drawing.Size(30, 20);
+            this.panel9.TabIndex = 5;
+
+            this.tLabel8.BackColor = System.Drawing.Color.Black;
+            this.tLabel8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.tLabel8.ForeColor = System.Drawing.Color.White;
+            this.tLabel8.Location = new System.Drawing.Point(0, 0);
+            this.tLabel8.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel8.Name = "tLabel8";
+            this.tLabel8.Size = new System.Drawing.Size(28, 18);
+            this.tLabel8.TabIndex = 10;
+            this.tLabel8.Text = "?";
+            this.tLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.panel7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel7.Controls.Add(this.tLabel_name);
+            this.panel7.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel7.Location = new System.Drawing.Point(0, 0);
+            this.panel7.Name = "panel7";
+            this.panel7.Size = new System.Drawing.Size(139, 20);
+            this.panel7.TabIndex = 4;
+
+            this.tLabel_name.BackColor = System.Drawing.Color.Gray;
+            this.tLabel_name.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tLabel_name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel_name.ForeColor = System.Drawing.Color.White;
+            this.tLabel_name.Location = new System.Drawing.Point(0, 0);
+            this.tLabel_name.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_name.Name = "tLabel_name";
+            this.tLabel_name.Size = new System.Drawing.Size(137, 18);
+            this.tLabel_name.TabIndex = 14;
+            this.tLabel_name.Text = "5/100 CH4";
+            this.tLabel_name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.panel4.Controls.Add(this.panel6);
+            this.panel4.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel4.Location = new System.Drawing.Point(0, 20);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(230, 20);
+            this.panel4.TabIndex = 1;
+
+            this.panel6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel6.Controls.Add(this.tLabel_currentValue);
+            this.panel6.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel6.Location = new System.Drawing.Point(0, 0);
+            this.panel6.Name = "panel6";
+            this.panel6.Size = new System.Drawing.Size(141, 20);
+            this.panel6.TabIndex = 4;
+
+            this.tLabel_currentValue.BackColor = System.Drawing.Color.Black;
+            this.tLabel_currentValue.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tLabel_currentValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel_currentValue.ForeColor = System.Drawing.Color.Lime;
+            this.tLabel_currentValue.Location = new System.Drawing.Point(0, 0);
+            this.tLabel_currentValue.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_currentValue.Name = "tLabel_currentValue";
+            this.tLabel_currentValue.Size = new System.Drawing.Size(139, 18);
+            this.tLabel_currentValue.TabIndex = 9;
+            this.tLabel_currentValue.Text = "0.00";
+            this.tLabel_currentValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.panel3.Controls.Add(this.panel8);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel3.Location = new System.Drawing.Point(0, 0);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(230, 20);
+            this.panel3.TabIndex = 0;
+
+            this.panel8.Controls.Add(this.tLabel_ID);
+            this.panel8.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel8.Location = new System.Drawing.Point(0, 0);
+            this.panel8.Name = "panel8";
+            this.panel8.Size = new System.Drawing.Size(141, 20);
+            this.panel8.TabIndex = 4;
+
+            this.tLabel_ID.BackColor = System.Drawing.Color.Black;
+            this.tLabel_ID.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tLabel_ID.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tLabel_ID.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel_ID.ForeColor = System.Drawing.Color.White;
+            this.tLabel_ID.Location = new System.Drawing.Point(0, 0);
+            this.tLabel_ID.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_ID.Name = "tLabel_ID";
+            this.tLabel_ID.Size = new System.Drawing.Size(141, 20);
+            this.tLabel_ID.TabIndex = 7;
+            this.tLabel_ID.Text = "1";
+            this.tLabel_ID.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+
+            this.tPanel5.Controls.Add(this.tLabel_bottomTime);
+            this.tPanel5.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.tPanel5.Location = new System.Drawing.Point(0, 751);
+            this.tPanel5.Margin = new System.Windows.Forms.Padding(0);
+            this.tPanel5.Name = "tPanel5";
+            this.tPanel5.Size = new System.Drawing.Size(864, 38);
+            this.tPanel5.TabIndex = 4;
+
+            this.tLabel_bottomTime.BackColor = System.Drawing.Color.Black;
+            this.tLabel_bottomTime.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tLabel_bottomTime.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel_bottomTime.ForeColor = System.Drawing.Color.Lime;
+            this.tLabel_bottomTime.Location = new System.Drawing.Point(0, 0);
+            this.tLabel_bottomTime.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_bottomTime.Name = "tLabel_bottomTime";
+            this.tLabel_bottomTime.Size = new System.Drawing.Size(864, 20);
+            this.tLabel_bottomTime.TabIndex = 4;
+            this.tLabel_bottomTime.Text = "2023.03.31 12:00:00";
+            this.tLabel_bottomTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.panel2.Controls.Add(this.tLabel_offlineMode);
+            this.panel2.Controls.Add(this.tLabel_topTime);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel2.Location = new System.Drawing.Point(0, 0);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(864, 20);
+            this.panel2.TabIndex = 7;
+
+            this.tLabel_offlineMode.BackColor = System.Drawing.Color.Black;
+            this.tLabel_offlineMode.Dock = System.Windows.Forms.DockStyle.Left;
+            this.tLabel_offlineMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel_offlineMode.ForeColor = System.Drawing.Color.Yellow;
+            this.tLabel_offlineMode.Location = new System.Drawing.Point(232, 0);
+            this.tLabel_offlineMode.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_offlineMode.Name = "tLabel_offlineMode";
+            this.tLabel_offlineMode.Size = new System.Drawing.Size(232, 20);
+            this.tLabel_offlineMode.TabIndex = 4;
+            this.tLabel_offlineMode.Text = "ARCHIVE";
+            this.tLabel_offlineMode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.tLabel_topTime.BackColor = System.Drawing.Color.Black;
+            this.tLabel_topTime.Dock = System.Windows.Forms.DockStyle.Left;
+            this.tLabel_topTime.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tLabel_topTime.ForeColor = System.Drawing.Color.Lime;
+            this.tLabel_topTime.Location = new System.Drawing.Point(0, 0);
+            this.tLabel_topTime.Margin = new System.Windows.Forms.Padding(0);
+            this.tLabel_topTime.Name = "tLabel_topTime";
+            this.tLabel_topTime.Size = new System.Drawing.Size(232, 20);
+            this.tLabel_topTime.TabIndex = 3;
+            this.tLabel_topTime.Text = "2023.03.31 12:00:00";
+            this.tLabel_topTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.timerRunWhenStart1.Enabled = true;
+            this.timerRunWhenStart1.Interval = 500;
+            this.timerRunWhenStart1.Tick += new System.EventHandler(this.timerRunWhenStart1_Tick);
+
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add(this.tPanel4);
+            this.Controls.Add(this.panel_rightSensor);
+            this.Margin = new System.Windows.Forms.Padding(2);
+            this.Name = "Chart1";
+            this.Size = new System.Drawing.Size(1039, 789);
+            this.panel_rightSensor.ResumeLayout(false);
+            this.tPanel3.ResumeLayout(false);
+            this.panel16.ResumeLayout(false);
+            this.panel15.ResumeLayout(false);
+            this.panel14.ResumeLayout(false);
+            this.panel13.ResumeLayout(false);
+            this.tPanel1.ResumeLayout(false);
+            this.tPanel8.ResumeLayout(false);
+            this.tPanel4.ResumeLayout(false);
+            this.PanelInfo.ResumeLayout(false);
+            this.tPanel6.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.tSensor2.ResumeLayout(false);
+            this.panel_dothi.ResumeLayout(false);
+            this.panel11.ResumeLayout(false);
+            this.panel10.ResumeLayout(false);
+            this.panel_rowHeader.ResumeLayout(false);
+            this.panel12.ResumeLayout(false);
+            this.panel5.ResumeLayout(false);
+            this.panel9.ResumeLayout(false);
+            this.panel7.ResumeLayout(false);
+            this.panel4.ResumeLayout(false);
+            this.panel6.ResumeLayout(false);
+            this.panel3.ResumeLayout(false);
+            this.panel8.ResumeLayout(false);
+            this.tPanel5.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.Panel panel_rightSensor;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanel3;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel5;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanel2;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanel1;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanel4;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_topTime;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanel6;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanel5;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_bottomTime;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel PanelInfo;
+        private InfoSensor infoSensor1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel_dothi;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel_rowHeader;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Panel panel8;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_ID;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_currentValue;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel12;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel10;
+        private System.Windows.Forms.Panel panel5;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel9;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel8;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_name;
+        private TALVIRIX.DesktopApp.CustomUI.UserControls.Home.TSensor tSensor2;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanelSensor1;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanelSensor2;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanelSensor3;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanelSensor4;
+        private TALVIRIX.DesktopApp.CustomUI.Components.ChartComponent chartComponent1;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TPanel tPanel8;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_currentTime;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_savedTime;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_datetimeFetchData;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_autoAgAo;
+        private System.Windows.Forms.Panel panel2;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_offlineMode;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Button button_addTime;
+        private System.Windows.Forms.Button button1;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel2;
+        private System.Windows.Forms.Panel panel16;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel6;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Panel panel15;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel4;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Panel panel14;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel3;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button3;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TimerRunWhenStart timerRunWhenStart1;
+        private TALVIRIX.DesktopApp.CustomUI.Components.TLabel tLabel_chartLoading;
+    }
+}

@@ -1,0 +1,8 @@
+using ServiceStack;
+
+namespace TALVIRIX.Reader.Implements.Services
+{
+    public class BaseService : Service
+    {
+    }
+}
