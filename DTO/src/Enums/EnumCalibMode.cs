@@ -1,0 +1,36 @@
+using System.ComponentModel;
+
+namespace DTO.Enums
+{
+    public enum EnumCalibMode
+    {
+        [Description("Normal")]
+        Normal = 0,
+        [Description("CAL-REQ")]
+        Requesting = 1,
+        [Description("CAL")]
+        Requested = 2,
+        [Description("NOT READY")]
+        NotReady = 3,
+        [Description("SHUT DOWN")]
+        ShotDown = 4,
+        [Description("CAL-BLOCK")]
+        BlockRequestCalib = 5,
+        [Description("ZERO")]
+        Zero = 6,
+        [Description("RAKD")]
+        RAKD = 7,
+        [Description("None")]
+        None = 8,
+        [Description("Czero")]
+        Czero = 10,
+        [Description("Czero gas")]
+        Czero_gas = 11,
+        [Description("Allow")]
+        CalibAllow = 20,
+        [Description("Allow without alarm")]
+        CalibAllowNoAlarm = 21,
+        [Description("Do not allow")]
+        CalibNotAllow = 22,
+    }
+}

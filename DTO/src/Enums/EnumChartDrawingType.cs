@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace DTO.Enums
+{
+    public enum EnumChartDrawingType
+    {
+        ColorfulLine = 0,
+        GreenLine = 1,
+    }
+}

@@ -1,0 +1,9 @@
+using System.ComponentModel;
+
+namespace DTO.Enums
+{
+    public enum EnumSettingApp
+    {
+        TimeBlockingRequestCalib = 0,
+    }
+}
