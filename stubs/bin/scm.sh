@@ -1,7 +1,8 @@
 # Stand-in for the Windows service control manager's database, shared by the sc and net
 # stand-ins (sourced, not run). Each installed service is a folder $SC_STUB_DIR/<name> holding
-# binPath (the program to run) and, while started, pid ("<pid> <start time>") and the log of
-# the program's output. SC_STUB_DIR defaults to /tmp/sc-services-<uid>.
+# binPath (the program to run), while started pid ("<pid> <start time>"), the log of the
+# program's output, and "deleted" when deleted while running (removed once it stops).
+# SC_STUB_DIR defaults to /tmp/sc-services-<uid>.
 SCM_DIR="${SC_STUB_DIR:-/tmp/sc-services-$(id -u)}"
 
 # Prints CRLF-ended lines, as the Windows tools do.
@@ -17,7 +18,9 @@ scm_open() {
 # $1 = service name; sets SVC to its folder and fails when not installed.
 scm_find() {
   SVC="$SCM_DIR/$1"
-  [ -n "$1" ] && [ -f "$SVC/binPath" ]
+  [ -n "$1" ] && [ -f "$SVC/binPath" ] || return 1
+  [ -f "$SVC/deleted" ] && ! scm_running && { rm -rf "$SVC"; return 1; }
+  return 0
 }
 
 # Start time of process $1 (field 22 of /proc/<pid>/stat), empty when gone or a zombie.
@@ -43,7 +46,7 @@ scm_stop() {
   local i
   kill -TERM "$PID" 2>/dev/null
   for ((i = 0; i < ${NET_STOP_WAIT:-30} * 10; i++)); do
-    scm_running || { rm -f "$SVC/pid"; return 0; }
+    scm_running || { rm -f "$SVC/pid"; [ -f "$SVC/deleted" ] && rm -rf "$SVC"; return 0; }
     sleep 0.1
   done
   return 1
