@@ -31,17 +31,27 @@ namespace TALVIRIX.InstallManager.Tests
         /// <summary>
         /// Builds, into a new folder, a program of the given version that runs until it is killed.
         /// </summary>
-        public static string ServiceExe(string version, string folder = null)
+        public static string ServiceExe(string version) => Compile(Path.Combine(Folder, NewName(), "Service.exe"),
+            $"[assembly: System.Reflection.AssemblyVersion(\"{version}\")]\n" +
+            "class Service { static void Main() { System.Threading.Thread.Sleep(-1); } }");
+
+        /// <summary>
+        /// Compiles the source with mcs into the exe, copying the referenced assemblies beside it.
+        /// </summary>
+        public static string Compile(string exe, string source, params string[] references)
         {
-            folder = folder ?? Path.Combine(Folder, NewName());
-            Directory.CreateDirectory(folder);
-            var source = Path.Combine(folder, "Service.cs");
-            var exe = Path.Combine(folder, "Service.exe");
-            File.WriteAllText(source, $"[assembly: System.Reflection.AssemblyVersion(\"{version}\")]\n" +
-                "class Service { static void Main() { System.Threading.Thread.Sleep(-1); } }");
-            using (var mcs = Process.Start(new ProcessStartInfo("mcs", $"-nologo -out:\"{exe}\" \"{source}\"") { UseShellExecute = false }))
+            Directory.CreateDirectory(Path.GetDirectoryName(exe));
+            var pathSource = Path.ChangeExtension(exe, ".cs");
+            File.WriteAllText(pathSource, source);
+            var arguments = $"-nologo -out:\"{exe}\" \"{pathSource}\"";
+            foreach (var reference in references)
+            {
+                File.Copy(reference, Path.Combine(Path.GetDirectoryName(exe), Path.GetFileName(reference)));
+                arguments += $" -r:\"{reference}\"";
+            }
+            using (var mcs = Process.Start(new ProcessStartInfo("mcs", arguments) { UseShellExecute = false }))
                 mcs.WaitForExit();
-            File.Delete(source);
+            File.Delete(pathSource);
             return exe;
         }
 
@@ -50,7 +60,15 @@ namespace TALVIRIX.InstallManager.Tests
         /// </summary>
         public static void Remove(IManager manager)
         {
-            try { manager.Stop(); manager.UnInstall(); } catch { }
+            try
+            {
+                if (manager.GetStatus() != eState.Uninstall)
+                {
+                    manager.Stop();
+                    manager.UnInstall();
+                }
+            }
+            catch { }
         }
     }
 }
