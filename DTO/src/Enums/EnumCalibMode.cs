@@ -26,11 +26,14 @@ namespace DTO.Enums
         Czero = 10,
         [Description("Czero gas")]
         Czero_gas = 11,
-        [Description("Allow")]
-        CalibAllow = 20,
-        [Description("Allow without alarm")]
-        CalibAllowNoAlarm = 21,
-        [Description("Do not allow")]
-        CalibNotAllow = 22,
+        // The answers to a calibration request are the modes the server puts the device in:
+        // allowed, it calibrates; allowed without alarm, it is shut down (no alarms, locks
+        // closed); not allowed, its requests are blocked for a while.
+        [Description("CAL")]
+        CalibAllow = Requested,
+        [Description("SHUT DOWN")]
+        CalibAllowNoAlarm = ShotDown,
+        [Description("CAL-BLOCK")]
+        CalibNotAllow = BlockRequestCalib,
     }
 }

@@ -2,6 +2,10 @@ using System.ComponentModel;
 
 namespace DTO.Enums
 {
+    /// <summary>
+    /// The alarm rows of a sensor tile name AG, AO, APS and UW also ALARM1, ALARM2, ALARM4 and
+    /// SWITCHING; each pair shares one value.
+    /// </summary>
     public enum eAlarmType
     {
         Undefined = 0,
@@ -13,10 +17,10 @@ namespace DTO.Enums
         Warning = 6,
         AlarmAG = 7,
         AlarmAO = 8,
-        ALARM1 = 9,
-        ALARM2 = 10,
-        ALARM4 = 11,
-        SWITCHING = 12,
+        ALARM1 = AG,
+        ALARM2 = AO,
+        ALARM4 = APS,
+        SWITCHING = UW,
         RGB = 13,
         RGY = 14,
     }
