@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using DatabaseEntity.dbTALVIRIX;
+using DTO.Interfaces;
 using Newtonsoft.Json;
 
 namespace DTO.ModelHelpers
@@ -75,6 +76,22 @@ namespace DTO.ModelHelpers
         public static string ToOutputsAlarm(List<OutputsAlarmConfig> outputsAlarms)
         {
             return JsonConvert.SerializeObject(outputsAlarms ?? new List<OutputsAlarmConfig>());
+        }
+
+        /// <summary>
+        /// The reading of a sensor tile as the server wrote it; "---" when there is none.
+        /// </summary>
+        public static string GetDisplayValue(this ISensorConfig sensor)
+        {
+            return GetDisplayValue(sensor?.RawValue);
+        }
+
+        /// <summary>
+        /// The range of a sensor's detector, or the detector when no range is known.
+        /// </summary>
+        public static string GetName(this ISensorConfig sensor)
+        {
+            return (string.IsNullOrWhiteSpace(sensor?.Range) ? sensor?.Detector : sensor.Range)?.Trim() ?? string.Empty;
         }
 
         public static string GetTimeReaderString(int? timeReader)

@@ -1,5 +1,6 @@
 using ClassHelper;
 using DTO.Enums;
+using DTO.Interfaces;
 
 namespace DTO.ModelHelpers
 {
@@ -14,6 +15,15 @@ namespace DTO.ModelHelpers
         public static bool HasAlarm(int? alarm)
         {
             return alarm.CastTo(EnumAlarmState.NoAlarm) > EnumAlarmState.Normal;
+        }
+
+        /// <summary>
+        /// True when any of the sensor's AG, AO, APS or UW states is an alarm.
+        /// </summary>
+        public static bool HasAlarm(this ISensorConfig sensor)
+        {
+            return sensor?.AG_Alarm > EnumAlarmState.Normal || sensor?.AO_Alarm > EnumAlarmState.Normal
+                || sensor?.APS_Alarm > EnumAlarmState.Normal || sensor?.UW_Alarm > EnumAlarmState.Normal;
         }
 
         public static string GetAlarmHigh(int? uwAlarm) => ToFlag(HasAlarm(uwAlarm));
