@@ -61,6 +61,14 @@ namespace DTO.ModelHelpers
             return true;
         }
 
+        /// <summary>
+        /// The scale of a chart as [min, max]; a missing bound is 0 or 100.
+        /// </summary>
+        public static double[] GetMinMax(double? min, double? max)
+        {
+            return new[] { min ?? 0, max ?? 100 };
+        }
+
         private static double? Evaluate(string expression, long x)
         {
             if (string.IsNullOrWhiteSpace(expression))

@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using ClassHelper;
+using DatabaseEntity.dbTALVIRIX;
 using DTO.Enums;
 using DTO.Interfaces;
 
@@ -82,6 +85,20 @@ namespace DTO.ModelHelpers
             if (control == EnumSwitchingOffControl.Manual && IsLatched(lock1))
                 return previousUW > EnumAlarmState.Normal ? previousUW.Value : EnumAlarmState.Alarm;
             return EnumAlarmState.Normal;
+        }
+
+        /// <summary>
+        /// The strongest alarm of a reading as (name, state): "AG", "AO", "APS" or "UW", the first
+        /// in that order on equal states. Null when none is an alarm.
+        /// </summary>
+        public static Tuple<string, EnumAlarmState> MaxAlarm(MeasureDataEntity data)
+        {
+            return new[] { Tuple.Create("AG", data?.AG_Alarm), Tuple.Create("AO", data?.AO_Alarm),
+                    Tuple.Create("APS", data?.APS_Alarm), Tuple.Create("UW", data?.UW_Alarm) }
+                .Where(q => HasAlarm(q.Item2))
+                .Select(q => Tuple.Create(q.Item1, q.Item2.CastTo(EnumAlarmState.NoAlarm)))
+                .OrderByDescending(q => q.Item2)
+                .FirstOrDefault();
         }
 
         private static bool IsLatched(EnumLockControlState state)
