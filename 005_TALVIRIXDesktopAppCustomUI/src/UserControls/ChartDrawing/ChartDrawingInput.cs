@@ -1,4 +1,5 @@
 using DatabaseEntity.dbTALVIRIX;
+using DTO.Enums;
 using System;
 
 namespace TALVIRIX.DesktopApp.CustomUI.UserControls.ChartDrawing

@@ -1,6 +1,6 @@
 using ClassHelper;
 using DatabaseEntity;
-using TALVIRIX.DesktopApp.CustomUI.Constants;
+using DTO.Enums;
 using TALVIRIX.DesktopApp.CustomUI.UserControls.Base;
 using System;
 using System.Threading.Tasks;

@@ -366,7 +366,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
             _saveComment = saveComment;
             _saveUserComment = saveUserComment;
             _getUserComment = getUserComment;
-            await BoxCommentChartLazy.Value.LoadUI(this);
+            await BoxCommentChartLazy.Value.LoadUI(this, null);
             ShowModal(BoxCommentChartLazy.Value);
         }
 

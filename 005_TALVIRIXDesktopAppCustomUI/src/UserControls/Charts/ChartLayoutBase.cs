@@ -1,5 +1,4 @@
 using ClassHelper;
-using DatabaseEntity.CollectedQuery;
 using TALVIRIX.DesktopApp.CustomUI.Components;
 using TALVIRIX.DesktopApp.CustomUI.Configs;
 using TALVIRIX.DesktopApp.CustomUI.UserControls.LocalPreview;

@@ -3,7 +3,6 @@ using DatabaseEntity.dbTALVIRIX;
 using DTO.Enums;
 using DTO.Interfaces;
 using DTO.ModelHelpers;
-using DTO.Sensors;
 using TALVIRIX.DesktopApp.CustomUI.UserControls.Base;
 using System;
 using System.Data;
