@@ -149,11 +149,9 @@ namespace TALVIRIX.Reader.BackgroundWorker
                     }).ToList();
 
                     ServiceLogger.PrintMessage($"-- Done fill {dataSaved.Count} data");
-                    _storeManager.MeasureDataCache.UpdateLastMeasureData(ref dataSaved);
+                    await _storeManager.MeasureDataCache.UpdateByRawValue(dataSaved);
 
                     TrySendNotifyToSubcriber();
-
-                    SaveData(dataSaved);
                 }
                 catch (Exception ex)
                 {
