@@ -275,6 +275,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
             var newDataConverted = ConvertToDataSensor(data?.MeasureDatas);
             UpdateListSensorViewByData(newDataConverted, out List<TSensor> controls);
             UpdateLogsByData(data?.MeasureLogs);
+            UpdateCalibRequests();
 
             // next time
             var nextTime = data.NextTimeFetchDataInService;
@@ -486,6 +487,16 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// Devices requesting calibration are listed in the calibration panel, shown while any is.
+        /// </summary>
+        void UpdateCalibRequests()
+        {
+            var requesting = AllSensors.Where(q => q.CalibMode == EnumCalibMode.Requesting).Select(q => q.ID).ToList();
+            var devices = AllDeviceConfigs.ToLookup(q => requesting.Contains(q.ID));
+            panel_calib.Visible = calibRequestControl1.RequestingCalibMode(devices[true].ToList(), devices[false].ToList());
         }
 
         IEnumerable<TSensor> SensorControls => panel_sensors.Controls.OfType<TSensor>();
