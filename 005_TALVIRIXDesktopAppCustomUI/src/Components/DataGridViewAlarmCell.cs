@@ -17,9 +17,14 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             }
         }
         private Color AlarmBackgroundColor = Color.Gray;
+        /// <summary>
+        /// The cell paints its value as it is (an alarm state, or nothing); the grid needs a formatted type to paint it.
+        /// </summary>
+        public override System.Type FormattedValueType => typeof(object);
         protected override void Paint(System.Drawing.Graphics graphics, System.Drawing.Rectangle clipBounds, System.Drawing.Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
         {
-            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
+            // The alarm drawing is the content, so the base paints only background and borders.
+            base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
 
             EnumAlarmState alarmState = default;
             // Only EnumAlarmState values get the custom drawing. Any other value keeps the base
