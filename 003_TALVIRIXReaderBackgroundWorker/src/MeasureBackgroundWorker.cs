@@ -115,6 +115,7 @@ namespace TALVIRIX.Reader.BackgroundWorker
                         .FetchNewData(bList);
 
                     ServiceLogger.PrintMessage($"- Fetched NewData success at {now:HH:mm:ss.fff}.");
+                    _storeManager.MeasureDataCache.LatestFetchDataInService = now;
 
                     var dataSaved = data_measure_new.Select(q =>
                     {

@@ -107,10 +107,11 @@ namespace TALVIRIX.Reader.Hosting
             services.AddSingleton(
                 q =>
                 {
-                    var ct = q.GetRequiredService<CancellationTokenSource>().Token;
+                    var cts = q.GetRequiredService<CancellationTokenSource>();
+                    var ct = cts.Token;
                     var worker = q.GetRequiredService<TALVIRIX.Reader.BackgroundWorker.MeasureBackgroundWorker>();
 
-                    return new MeasureHosting(worker, ct);
+                    return new MeasureHosting(worker, ct) { TokenSource = cts };
                 }
             );
 

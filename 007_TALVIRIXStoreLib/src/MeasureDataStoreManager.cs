@@ -955,6 +955,9 @@ namespace TALVIRIX.StoreLib
 			var isAGLowerAO = deviceConfig.AG < deviceConfig.AO;
 			item.AG_Alarm = MeasureDataHelper.CalculateState(eAlarmType.AG, item.Value, deviceConfig.AG, deviceConfig.AG, isAGLowerAO).CastToInt();
 			item.AO_Alarm = MeasureDataHelper.CalculateState(eAlarmType.AO, item.Value, deviceConfig.AO, deviceConfig.AG, isAGLowerAO).CastToInt();
+			// A new bridge reading feeds the device's APS history once; a re-calculation of the same reading does not.
+			if (oldMeasure?.CopyID != item.CopyID) UpdateAPSValueBy(id, item.Value);
+			item.APSValue = item.APSValue ?? GetAPSValueBy(id);
 			item.APS_Alarm = MeasureDataHelper.CalculateState(eAlarmType.APS, item.APSValue, deviceConfig.APS, deviceConfig.AG, isAGLowerAO).CastToInt();
 
 			// The UW and lock states are worked out a second time, now from the freshly calculated
