@@ -31,6 +31,7 @@ namespace TALVIRIX.DesktopApp.Tests
             public List<(Guid, EnumLockControlState, EnumLockControlState)> LockUpdates = new List<(Guid, EnumLockControlState, EnumLockControlState)>();
             public List<IUpdateCalibMode> CalibUpdates = new List<IUpdateCalibMode>();
             public int Fetches;
+            public bool Cabinet1InAlarm = true;
 
             public Task<List<ISensorConfig>> FetchAllSensorSource() => Task.FromResult(Sensors.AsEnumerable().Reverse().ToList());
 
@@ -45,7 +46,7 @@ namespace TALVIRIX.DesktopApp.Tests
                     LockControlState1 = (int)EnumLockControlState.Close, LockControlState2 = (int)EnumLockControlState.Close, CalibMode = (int)EnumCalibMode.Normal,
                 };
                 var datas = new List<MeasureDataEntity> { Reading(0, 1.5), Reading(1, 12.5), Reading(2, 0), Reading(3, 25) };
-                datas[1].AG_Alarm = (int)EnumAlarmState.Alarm;
+                datas[1].AG_Alarm = (int)(Cabinet1InAlarm ? EnumAlarmState.Alarm : EnumAlarmState.Normal);
                 datas[1].LockControlState2 = (int)EnumLockControlState.AlarmManual;
                 datas[3].AO_Alarm = (int)EnumAlarmState.Alarm;
                 datas[2].CalibMode = (int)EnumCalibMode.Requesting;
@@ -139,28 +140,11 @@ namespace TALVIRIX.DesktopApp.Tests
                 Assert.Equal("1", screen.GetCabinetSelected().Name);
 
                 // Cabinet 1's alarm is gone: the screen moves to cabinet 2.
-                config.Sensors[1].AG = null;
-                var fetch = config.FetchNewDataAndLogs(null, null).Result;
-                fetch.MeasureDatas[1].AG_Alarm = (int)EnumAlarmState.Normal;
-                var screenConfig = new FixedConfig(config, fetch);
-                await screen.LoadUI(screenConfig);
+                config.Cabinet1InAlarm = false;
                 await screen.FetchDataAndLogs(false);
                 Assert.Equal("2", screen.GetCabinetSelected().Name);
                 Assert.Equal("41", Tiles(screen)[0].Device.Position);
             });
-        }
-
-        class FixedConfig : MainScreen.IConfigRequired
-        {
-            readonly Config _inner; readonly IMeasureDataAndLog _data;
-            public FixedConfig(Config inner, IMeasureDataAndLog data) { _inner = inner; _data = data; }
-            public Task<IMeasureDataAndLog> FetchNewDataAndLogs(DateTime? f, DateTime? t) => Task.FromResult(_data);
-            public Task<List<ISensorConfig>> FetchAllSensorSource() => _inner.FetchAllSensorSource();
-            public Task<bool> UpdateLockControlState(Guid id, EnumLockControlState s1, EnumLockControlState s2) => _inner.UpdateLockControlState(id, s1, s2);
-            public Task<bool> UpdateCalibMode(IUpdateCalibMode mode) => _inner.UpdateCalibMode(mode);
-            public Task<List<MeasureLog>> FetchNewLogs(DateTime? fromTime, DateTime? toTime) => throw new NotSupportedException();
-            public Task<List<MeasureDataEntity>> FetchNewData() => throw new NotSupportedException();
-            public Task<DateTime?> GetNextTimeFetchDataInService() => throw new NotSupportedException();
         }
 
         [Fact]

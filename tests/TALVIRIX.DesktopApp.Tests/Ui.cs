@@ -14,26 +14,54 @@ namespace TALVIRIX.DesktopApp.Tests
     /// </summary>
     static class Ui
     {
+        static Control _ui;
+
+        /// <summary>
+        /// One STA thread runs the message loop for every test (Mono's WinForms wants one UI
+        /// thread); each body gets a new shown host form, closed afterwards.
+        /// </summary>
         public static void Run(Func<Form, Task> body)
         {
-            Exception error = null;
-            var thread = new Thread(() =>
+            lock (typeof(Ui))
             {
-                var host = new Form { Size = new Size(1100, 800), StartPosition = FormStartPosition.Manual, Location = new Point(0, 0) };
-                host.Shown += async (s, e) =>
+                if (_ui == null)
                 {
-                    try { await body(host); }
-                    catch (Exception ex) { error = ex; }
-                    finally { host.Close(); }
-                };
-                Application.Run(host);
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(TimeSpan.FromSeconds(90)))
+                    var ready = new ManualResetEventSlim();
+                    var thread = new Thread(() =>
+                    {
+                        _ui = new Control();
+                        _ui.CreateControl();
+                        ready.Set();
+                        Application.Run();
+                    }) { IsBackground = true };
+                    thread.SetApartmentState(ApartmentState.STA);
+                    thread.Start();
+                    ready.Wait();
+                }
+            }
+            var done = new TaskCompletionSource<Exception>();
+            _ui.BeginInvoke(new Action(async () =>
+            {
+                Exception error = null;
+                var host = new Form { Size = new Size(1100, 800), StartPosition = FormStartPosition.Manual, Location = new Point(0, 0) };
+                try
+                {
+                    host.Show();
+                    await Task.Delay(50);
+                    await body(host);
+                }
+                catch (Exception ex) { error = ex; }
+                finally { host.Close(); host.Dispose(); }
+                done.SetResult(error);
+            }));
+            if (!done.Task.Wait(TimeSpan.FromSeconds(60)))
+            {
+                // The stuck loop is left behind; the next test starts a new UI thread.
+                _ui = null;
                 throw new TimeoutException("UI test did not finish");
-            if (error != null)
-                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+            if (done.Task.Result != null)
+                ExceptionDispatchInfo.Capture(done.Task.Result).Throw();
         }
 
         public static T Field<T>(object owner, string name)
