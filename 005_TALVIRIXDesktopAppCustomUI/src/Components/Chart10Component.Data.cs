@@ -129,6 +129,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 // plus 20 older minutes is loaded again.
                 if (diffTotalHour?.TotalHours > 12)
                 {
+                    toTime = _config.TopTime.AddSeconds(1);
                     time = toTime.Add(-timeOnChart);
                     fromTime = time.AddMinutes(-20);
                     LoadedData[0] = fromTime;

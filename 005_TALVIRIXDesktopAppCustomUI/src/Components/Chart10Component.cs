@@ -160,9 +160,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
             await PrepareData();
             Invalidate(); //re-draw data
+            // Paints now, so the row mapping GetCurrentData reads is that of the new window.
+            Update();
 
-            // GetCurrentData reads the row mapping from the last DrawData run; the repaint
-            // requested above has not happened yet.
             if(MoveChart != null)
             {
                 var data = new MoveChart10Data<MeasureDataEntity>()

@@ -184,6 +184,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 if ((LoadedData[1] - LoadedData[0]).Value.TotalHours > 12)
                 {
                     //new top
+                    toTime = Data.TopTime;
                     var newTop = toTime.Add(-rangeTime);
                     fromTime = newTop.AddMinutes(-20);
                     LoadedData[0] = fromTime;

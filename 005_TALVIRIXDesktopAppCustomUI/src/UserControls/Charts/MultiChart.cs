@@ -136,7 +136,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
             var sensor = new SensorConfig();
             device.FillValueTo(sensor);
             var data = chart10Component1.GetDataFromPoint(chartPoint)?.FirstOrDefault(q => q?.IDDevice == device.ID);
-            data?.FillValueTo(sensor);
+            data?.FillValueTo(sensor, new[] { nameof(SensorConfig.ID) });
             return sensor;
         }
     }

@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DatabaseEntity.dbTALVIRIX;
+using DTO.Enums;
+using TALVIRIX.DesktopApp.CustomUI.Components;
+using TALVIRIX.DesktopApp.CustomUI.Configs;
+using TALVIRIX.DesktopApp.CustomUI.UserControls.ChartDrawing;
+using TALVIRIX.DesktopApp.CustomUI.UserControls.Charts;
+using TALVIRIX.DesktopApp.CustomUI.UserControls.Charts.ChartDataFatory;
+using TALVIRIX.DesktopApp.CustomUI.UserControls.Devices;
+using TALVIRIX.DesktopApp.CustomUI.UserControls.Home;
+using TALVIRIX.DesktopApp.CustomUI.UserControls.LocalPreview;
+using TALVIRIX.DesktopApp.CustomUI.UserControls.RightPanels;
+using Xunit;
+
+namespace TALVIRIX.DesktopApp.Tests
+{
+    public class ChartTests
+    {
+        static async Task Until(Func<bool> condition, string what)
+        {
+            for (int i = 0; i < 300 && !condition(); i++) await Task.Delay(20);
+            Assert.True(condition(), what);
+        }
+
+        static T Add<T>(Form host, T control) where T : Control
+        {
+            host.Size = new Size(1300, 850);
+            control.Dock = DockStyle.Fill;
+            host.Controls.Add(control);
+            return control;
+        }
+
+        static void Click(Control button) => Ui.Raise(button, "OnClick", EventArgs.Empty);
+
+        static string Text(object owner, string label) => Ui.Field<Control>(owner, label).Text;
+
+        [Fact]
+        public void Chart1_ShowsTheChannelLive_DragsIntoTheArchive_AndKeepsTheSavedTime()
+        {
+            Ui.Run(async host =>
+            {
+                var data = new ChartHost();
+                var chart = Add(host, new Chart1());
+                var component = Ui.Field<ChartComponent>(chart, "chartComponent1");
+                var info = Ui.Field<InfoSensor>(chart, "infoSensor1");
+                await chart.LoadUI(data, await data.GetSensor(data.Devices[0].ID), data.Chart1Data(), new ChartConfig());
+                await chart.SetLatestFetchData(ChartHost.T0);
+                await Until(() => info.Sensor?.Value == data.ValueAt(0, ChartHost.T0), "the top reading is shown");
+                Assert.Equal(ChartHost.T0, component.Data.TopTime);
+                Assert.Equal("ONLINE", Text(chart, "tLabel_offlineMode"));
+                Assert.Equal("1-0", Text(chart, "tLabel_ID"));
+                Assert.Equal("0-100", Text(info, "tLabel_Range"));
+                Assert.Equal("CH4", Text(info, "tLabel_Medium"));
+                Assert.Equal("50", Text(info, "tLabel_AG"));
+
+                // Dragging up by a pixel goes 8 s back and into the archive; a fetch then leaves it.
+                Ui.Raise(component, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 60, 300, 0));
+                Ui.Raise(component, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 60, 301, 0));
+                Ui.Raise(component, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 60, 300, 0));
+                await Until(() => component.Data.TopTime == ChartHost.T0.AddSeconds(-8) && chart.IsOfflineMode, "the drag moves into the archive");
+                await Until(() => info.Sensor?.Value == data.ValueAt(0, ChartHost.T0.AddSeconds(-8)), "the dragged-to reading is shown");
+                Assert.Equal("ARCHIVE", Text(chart, "tLabel_offlineMode"));
+                await chart.SetLatestFetchData(ChartHost.T0);
+                Assert.Equal(ChartHost.T0.AddSeconds(-8), component.Data.TopTime);
+
+                // The top time is saved; a saved time far back is loaded and shown.
+                Assert.True(await chart.SetSavedTimeByTimeTop());
+                Assert.Equal(ChartHost.T0.AddSeconds(-8), data.SavedTime);
+                data.SavedTime = ChartHost.FarBack;
+                await chart.GoToSavedTime();
+                await Until(() => info.Sensor?.Value == data.ValueAt(0, ChartHost.FarBack), "the saved time's reading is shown");
+
+                // The set-time dialog saves the edited time on OK.
+                var edited = ChartHost.T0.AddMinutes(-30);
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    var editor = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<SetTimeManual>()).FirstOrDefault();
+                    if (editor == null) return;
+                    timer.Stop();
+                    editor.SavedTime = edited;
+                    Click(Ui.Field<Control>(editor, "tButtonNotFocus_ok"));
+                };
+                timer.Start();
+                await chart.ShowSetTimeDialog();
+                Assert.Equal(edited, data.SavedTime);
+                Assert.Equal(edited.ToString("dd.MM.yyyy\r\nHH:mm:ss"), Text(chart, "tLabel_savedTime"));
+
+                chart.SetModeOnline(true);
+                await Until(() => component.Data.TopTime == ChartHost.T0 && !chart.IsOfflineMode, "online goes back to the newest data");
+            });
+        }
+
+        [Fact]
+        public void Chart1_Comments_AddDeleteAndTheCommenterList_ThenOnOffAndDeviceConfiguration()
+        {
+            Ui.Run(async host =>
+            {
+                var boxes = Ui.AnswerMessageBoxes(host, DialogResult.OK);
+                var data = new ChartHost();
+                var chart = Add(host, new Chart1());
+                var component = Ui.Field<ChartComponent>(chart, "chartComponent1");
+                var info = Ui.Field<InfoSensor>(chart, "infoSensor1");
+                await chart.LoadUI(data, await data.GetSensor(data.Devices[0].ID), data.Chart1Data(), new ChartConfig());
+                await chart.SetLatestFetchData(ChartHost.T0);
+                await Until(() => info.Sensor?.Value != null, "the chart loads");
+
+                var saved = new List<CommentMeasureDataEntity>();
+                var users = new List<string> { "AN" };
+                await chart.ShowComment(c => { saved.AddRange(c); data.Comments.AddRange(c); return Task.FromResult(c.Length); },
+                    u => { users = u; return Task.FromResult(true); }, () => Task.FromResult(users.ToList()));
+                var box = Ui.Field<Lazy<BoxCommentChart>>(chart, "BoxCommentChartLazy").Value;
+                Assert.True(box.Visible);
+
+                // A comment from the top time back over a minute, by a chosen commenter.
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_settime2_newcomment"));
+                await chart.GoToTime(ChartHost.T0.AddMinutes(-1));
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_setTime1_newcomment"));
+                Ui.Field<ListBox>(box, "listBox_users_newcomment").SelectedItem = "AN";
+                Ui.Field<RichTextBox>(box, "richTextBox_comment_newcomment").Text = "kiểm tra";
+                var queries = data.CommentQueries;
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_save"));
+                await Until(() => saved.Count == 1, "the comment is saved");
+                Assert.Equal(ChartHost.T0.AddMinutes(-1), saved[0].FromTime);
+                Assert.Equal(ChartHost.T0, saved[0].ToTime);
+                Assert.Equal(("AN", "kiểm tra", false, "1-0"), (saved[0].CommentBy, saved[0].Comment, saved[0].IsDelete, saved[0].DevicePosition));
+                await Until(() => data.CommentQueries > queries && info.Sensor?.Remarks?.EndsWith("\nkiểm tra") == true, "the chart reloads and shows the remark");
+                await Until(() => string.IsNullOrEmpty(box.CommentModel.Comment), "the box is cleared after saving");
+
+                // Saving without times is refused; deleting needs two different times.
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_save"));
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_time1_deleteComment"));
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_delete"));
+                await Task.Delay(300);
+                Assert.Single(saved);
+                await chart.GoToTime(ChartHost.T0);
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_time2_deleteComment"));
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_delete"));
+                await Until(() => saved.Count == 2, "the delete is saved");
+                Assert.True(saved[1].IsDelete);
+                Assert.NotEqual(saved[0].ID, saved[1].ID);
+
+                // The commenter list is saved trimmed and upper-cased.
+                Ui.Field<TextBox>(box, "textBox_user_manager").Text = " bình ";
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_addNew_manager"));
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_saveUser_manager"));
+                await Until(() => users.Count == 2, "the list is saved");
+                Assert.Equal(new[] { "AN", "BÌNH" }, users);
+                Click(Ui.Field<Control>(box, "tButtonNotFocus_cancel"));
+                Assert.Null(box.Parent);
+
+                // Switching the channel off asks first, then calls back with the sensor.
+                bool? switched = null;
+                chart.ShowOnOffLine((s, off) => switched = off);
+                var onOff = Ui.Field<Lazy<OnOffDevice>>(chart, "OnOffDeviceControlLazy").Value;
+                Click(Ui.Field<Control>(onOff, "tButtonNotFocus_off"));
+                await Until(() => switched == true && onOff.Parent == null, "the channel is switched off");
+
+                // Device configuration saves through the loader, then the chart reloads its detector.
+                bool? completed = null;
+                data.Devices[0].Detector = "D2";
+                var d2 = data.Detector = new DetectorConfigEntity { ID = "D2", Range = "0-5", Group = "CO", MinChart = 0, MaxChart = 5 };
+                chart.ShowConfig(data, ok => completed = ok);
+                var config = Ui.Field<Lazy<ConfigDeviceControl>>(chart, "ConfigDeviceControlLazy").Value;
+                await Until(() => config.Visible, "the configuration opens");
+                Click(Ui.Field<Control>(config, "tButtonNotFocus_ok"));
+                await Until(() => completed == true && chart.ChartData.DetectorConfig == d2 && Text(info, "tLabel_Range") == "0-5", "the chart reloads its device");
+                Assert.Same(data.Devices[0], data.SavedDevice);
+                Assert.Equal(2, boxes.Count(q => q.Contains("Lỗi - Error")));
+            });
+        }
+    }
+}
