@@ -37,6 +37,22 @@ namespace TALVIRIX.DesktopApp.Tests
 
         static void Click(Control button) => Ui.Raise(button, "OnClick", EventArgs.Empty);
 
+        /// <summary>
+        /// Once the set-time dialog opens, edits it and clicks the button named by edit.
+        /// </summary>
+        static void AnswerSetTime(Func<SetTimeManual, string> edit)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var editor = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<SetTimeManual>()).FirstOrDefault();
+                if (editor == null) return;
+                timer.Dispose();
+                Click(Ui.Field<Control>(editor, edit(editor)));
+            };
+            timer.Start();
+        }
+
         static string Text(object owner, string label) => Ui.Field<Control>(owner, label).Text;
 
         [Fact]
@@ -77,16 +93,7 @@ namespace TALVIRIX.DesktopApp.Tests
 
                 // The set-time dialog saves the edited time on OK.
                 var edited = ChartHost.T0.AddMinutes(-30);
-                var timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    var editor = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<SetTimeManual>()).FirstOrDefault();
-                    if (editor == null) return;
-                    timer.Stop();
-                    editor.SavedTime = edited;
-                    Click(Ui.Field<Control>(editor, "tButtonNotFocus_ok"));
-                };
-                timer.Start();
+                AnswerSetTime(editor => { editor.SavedTime = edited; return "tButtonNotFocus_ok"; });
                 await chart.ShowSetTimeDialog();
                 Assert.Equal(edited, data.SavedTime);
                 Assert.Equal(edited.ToString("dd.MM.yyyy\r\nHH:mm:ss"), Text(chart, "tLabel_savedTime"));
@@ -172,6 +179,91 @@ namespace TALVIRIX.DesktopApp.Tests
                 await Until(() => completed == true && chart.ChartData.DetectorConfig == d2 && Text(info, "tLabel_Range") == "0-5", "the chart reloads its device");
                 Assert.Same(data.Devices[0], data.SavedDevice);
                 Assert.Equal(2, boxes.Count(q => q.Contains("Lỗi - Error")));
+            });
+        }
+
+        [Fact]
+        public void Chart2v2_ShowsTwoChannelsOnOneTimeAxis_StepsIntoTheArchive_LoadsOlderBlocks_AndJumpsFarBack()
+        {
+            Ui.Run(async host =>
+            {
+                var data = new ChartHost();
+                var chart = Add(host, new Chart2v2());
+                var multi = Ui.Field<MultiChart>(chart, "multiChart1");
+                var tile1 = Ui.Field<TSensor>(chart, "tSensor1");
+                var tile2 = Ui.Field<TSensor>(chart, "tSensor2");
+                await chart.LoadUI(data, data, data);
+                await Until(() => tile2.Device?.Value == data.ValueAt(1, ChartHost.T0), "the tiles show the top row");
+
+                // Online asks for now; the top is clamped to the newest data.
+                Assert.Equal(ChartHost.T0, data.TopTime);
+                Assert.Equal(ChartHost.T0.AddSeconds(-8 * multi.Controls.OfType<Chart10Component>().Single().Height), data.BottomTime);
+                Assert.Equal("ONLINE", chart.tLabel_offlineMode.Text);
+                Assert.Equal((data.ValueAt(0, ChartHost.T0), "1-0", "1-1"), (tile1.Device.Value, tile1.Device.Position, tile2.Device.Position));
+
+                // 48 s back: archive, the readings there, and the rows above the loaded range in a
+                // block of at least 20 minutes.
+                var loadedFrom = data.Queries[0].Item1;
+                await chart.AddTime(new Control { Tag = "-48" });
+                await Until(() => tile1.Device.Value == data.ValueAt(0, ChartHost.T0.AddSeconds(-48)), "the step shows the older row");
+                Assert.Equal(("ARCHIVE", ChartHost.T0.AddSeconds(-48)), (chart.tLabel_offlineMode.Text, data.TopTime));
+                Assert.Equal(Tuple.Create(loadedFrom.AddMinutes(-20), loadedFrom), data.Queries.Last());
+
+                // A fetch in the archive leaves the chart; a saved time 14 h back is loaded there.
+                await chart.SetLatestFetchData(ChartHost.T0);
+                Assert.Equal(ChartHost.T0.AddSeconds(-48), data.TopTime);
+                data.SavedTime = ChartHost.FarBack;
+                await chart.GoToSavedTime();
+                await Until(() => tile2.Device.Value == data.ValueAt(1, ChartHost.FarBack), "the far saved time is shown");
+                chart.SetModeOnline(true);
+                await Until(() => data.TopTime == ChartHost.T0 && tile1.Device.Value == data.ValueAt(0, ChartHost.T0), "online goes back to the newest row");
+            });
+        }
+
+        [Fact]
+        public void LPView_ShowsTheChosenCabinetsDevices_AndReadsTheColumnUnderTheMouse()
+        {
+            Ui.Run(async host =>
+            {
+                var data = new ChartHost("1", "2");
+                var view = Add(host, new LPView());
+                var multi = Ui.Field<MultiChart>(view, "multiChart1");
+                var cabinets = Ui.Field<CabinetControl>(view, "cabinetControl1");
+                await view.LoadUI(data, data, data);
+                await view.SetLatestFetchData(ChartHost.T0);
+                await Until(() => multi.GetDataFromPoint(new Point(5, 26))?.Value == data.ValueAt(0, ChartHost.T0), "the first cabinet is shown");
+                Assert.Equal(("1", "1"), (data.SelectedCentral, cabinets.GetSelected().Name));
+                var second = multi.GetDataFromPoint(new Point(multi.Width / 2 + 5, 26));
+                Assert.Equal(("1-1", data.ValueAt(1, ChartHost.T0)), (second.Position, second.Value));
+
+                cabinets.SetSelected("2");
+                await Until(() => multi.GetDataFromPoint(new Point(5, 26))?.Value == data.ValueAt(2, ChartHost.T0), "the other cabinet is shown");
+                Assert.Equal("2-0", multi.GetDataFromPoint(new Point(5, 26)).Position);
+                Assert.Null(multi.GetDataFromPoint(new Point(multi.Width + 5, 26)));
+
+                // Cancel in the set-time dialog keeps the saved time.
+                var saved = data.SavedTime;
+                AnswerSetTime(editor => { editor.SavedTime = ChartHost.T0; return "tButtonNotFocus_cancel"; });
+                await view.ShowSetTimeDialog();
+                Assert.Equal(saved, data.SavedTime);
+            });
+        }
+
+        [Fact]
+        public void Chart2_Chart4v2_AndChart4_LoadTheirChannels()
+        {
+            Ui.Run(async host =>
+            {
+                var data = new ChartHost("1", "2");
+                var chart2 = Add(host, new Chart2());
+                await chart2.LoadUI(data, data);
+                await Until(() => Ui.Field<TSensor>(chart2, "tSensor2").Device?.Value == data.ValueAt(1, ChartHost.T0), "Chart2 shows its second channel");
+                host.Controls.Clear();
+                var chart4 = Add(host, new Chart4v2());
+                await chart4.LoadUI(data, data, data);
+                await Until(() => Ui.Field<TSensor>(chart4, "tSensor4").Device?.Value == data.ValueAt(3, ChartHost.T0), "Chart4v2 shows its fourth channel");
+                Assert.Equal("2-1", Ui.Field<TSensor>(chart4, "tSensor4").Device.Position);
+                Add(host, new Chart4());
             });
         }
     }
