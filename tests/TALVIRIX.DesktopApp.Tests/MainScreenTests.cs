@@ -110,7 +110,14 @@ namespace TALVIRIX.DesktopApp.Tests
                 Assert.Equal(EnumLockControlState.AlarmManual, control.ControlDevice2.LockControlState);
                 Assert.Equal("---", TileText(tiles[3], "tLabel_value"));
 
-                var cabinets = Ui.Field<CabinetControl>(screen, "cabinetControl1");
+                // Hovering a tile shows its card; leaving hides it.
+                screen.SensorHover(tiles[1], true);
+                var card = Ui.Field<ToopTipHover>(screen, "_toopTipHover");
+                Assert.True(card.Visible);
+                Assert.Equal(new[] { "2", "D2", "A2" }, new[] { "tLabel_id", "tLabel_detector", "tLabel_phanXuong" }.Select(n => Ui.Field<TLabel>(card, n).Text));
+                screen.SensorHover(tiles[1], false);
+                Assert.False(card.Visible);
+
                 Assert.Equal("1", screen.GetCabinetSelected().Name);
                 var grid = Ui.Descendants(Ui.Field<LocalLogView>(screen, "localLogView1")).OfType<DataGridView>().Single();
                 Assert.Equal(new[] { "12.5", "9.0" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[5].Value));
