@@ -266,5 +266,60 @@ namespace TALVIRIX.DesktopApp.Tests
                 Add(host, new Chart4());
             });
         }
+
+        [Fact]
+        public void LineReport_PeriodAndStyle_ThenMinMaxAverage_Hover_Recentre_Zoom_Compress_AndPrint()
+        {
+            Ui.Run(async host =>
+            {
+                var data = new ChartHost();
+                data.Readings.ForEach(q => q.ChartCase = (int)EnumChartCase.Thap);
+                data.DrawingInput.FromTime = ChartHost.T0.AddDays(-1);
+                data.DrawingInput.ToTime = ChartHost.T0;
+                data.DrawingInput.DeviceConfig = data.Devices[0];
+                data.DrawingInput.DetectorConfig = data.Detector;
+
+                // The period: the 2-hour preset, then the colourful line.
+                var input = Add(host, new ChartDrawingInputControl());
+                bool? next = null;
+                await input.LoadUI(data.DrawingInput, ok => next = ok);
+                Click(Ui.Descendants(input).Single(q => q.Text == "2 giờ"));
+                Assert.Equal(ChartHost.T0.AddHours(-2), data.DrawingInput.FromTime);
+                Assert.Equal("Số giờ tra cứu: 2", Text(input, "tLabel_totalHours"));
+                Click(Ui.Field<Control>(input, "tButtonNotFocus_typeColorfulLine"));
+                Assert.Equal((true, EnumChartDrawingType.ColorfulLine), (next, data.DrawingInput.ChartDrawingType));
+                host.Controls.Clear();
+
+                // Device 0 reads 10 + minutes before T0: 10..130 over the 2 hours, one reading a column.
+                var report = Add(host, new ChartDrawingControl());
+                var component = Ui.Field<ChartDrawingComponent>(report, "chartDrawingComponent1");
+                await report.LoadUI(data);
+                await Until(() => component.ReportData != null, "the report is drawn");
+                var average = data.Readings.Where(q => q.IDDevice == data.Devices[0].ID && q.CreateTime >= ChartHost.T0.AddHours(-2) && q.CreateTime <= ChartHost.T0).Average(q => q.Value);
+                Assert.Equal((10d, 130d, average), (component.ReportData.MinValue, component.ReportData.MaxValue, component.ReportData.AverageValue));
+                Assert.Equal(("Min.Value=10.00", "Max.Value=130.00", $"Average Value={average:#0.00}"), (Text(report, "tLabel_minValue"), Text(report, "tLabel_maxValue"), Text(report, "tLabel_average")));
+
+                // Hovering 450 px into the 900 px area reads the reading an hour before T0.
+                int x = component.Width - 902 + 450;
+                Ui.Raise(component, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, x, 100, 0));
+                Assert.Equal(data.ValueAt(0, ChartHost.T0.AddHours(-1)), Ui.Field<TSensor>(report, "tSensor1").Device.Value);
+                Assert.Equal(ChartHost.T0.AddHours(-1).ToString("HH:mm:ss\r\nyyyy.MM.dd"), Text(report, "tLabel_chartHoverTime"));
+
+                // Right click recentres on the hovered time; compressing doubles the span to 4 h;
+                // a double click then halves it around the clicked time.
+                Ui.Raise(component, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, component.Width - 902, 100, 0));
+                Assert.Equal((ChartHost.T0.AddHours(-3), ChartHost.T0.AddHours(-1)), (data.Input.FromTime, data.Input.ToTime));
+                Click(Ui.Field<Control>(report, "tButtonNotFocus_addTime"));
+                Assert.Equal(ChartHost.T0.AddHours(-5), data.Input.FromTime);
+                Ui.Raise(component, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, component.Width - 902 + 450, 100, 0));
+                Assert.Equal((ChartHost.T0.AddHours(-4), ChartHost.T0.AddHours(-2)), (data.Input.FromTime, data.Input.ToTime));
+                await Until(() => Text(report, "tLabel_hours") == "1", "the zoomed report is drawn");
+
+                // The print page is white with dark text; the screen stays black.
+                using (var page = await report.ExportPrintPage())
+                    Assert.Equal(Color.White.ToArgb(), page.GetPixel(component.Left + 5, component.Top + 5).ToArgb());
+                Assert.Equal(Color.Black, report.BackColor);
+            });
+        }
     }
 }
