@@ -73,6 +73,7 @@ namespace TALVIRIX.DesktopApp.Tests
                 Assert.Equal("0-100", Text(info, "tLabel_Range"));
                 Assert.Equal("CH4", Text(info, "tLabel_Medium"));
                 Assert.Equal("50", Text(info, "tLabel_AG"));
+                Assert.True(Ui.Field<Control>(info, "tPanel8").Top > Ui.Field<Control>(info, "tPanel_itemValue").Top, "the card's rows are laid out");
 
                 // Dragging up by a pixel goes 8 s back and into the archive; a fetch then leaves it.
                 Ui.Raise(component, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 60, 300, 0));
