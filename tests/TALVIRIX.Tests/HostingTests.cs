@@ -78,7 +78,7 @@ namespace TALVIRIX.Tests
 
         private static DeviceConfigEntity NewDevice(int copyID) => new DeviceConfigEntity
         {
-            ID = Guid.NewGuid(), CopyID = copyID, Position = copyID.ToString(), Central = "1", Detector = "CH4", TimeReader = 8,
+            ID = Guid.NewGuid(), CopyID = copyID, Position = (copyID - 40).ToString(), Central = "1", Detector = "CH4", TimeReader = 8,
             AG = 5, AO = 10, APS = 2, PA_AGChannels = copyID.ToString(),
         };
 
@@ -138,6 +138,7 @@ namespace TALVIRIX.Tests
             var all = await s.Post<JObject>("GetDeviceConfig", new { });
             Assert.Equal(new[] { 41, 42 }, all["DeviceConfigs"].Select(q => (int)q["CopyID"]).OrderBy(q => q));
             Assert.True(await s.Post<bool>("UpdateOnOff", new { ID = other.ID, IsOff = true }));
+            Assert.Equal(1, Query<AlarmCtrlLineEntity>(BaseRepository.DbBridge, "SELECT * FROM alarmctrlline WHERE idDevice = 42").Single().ControlDevice);
             Assert.True(await s.Post<bool>("Reload", new { }));
             var byID = await s.Post<JObject>("GetDeviceByID", new { ids = new[] { other.ID, Guid.NewGuid() } });
             Assert.True((bool)byID["DeviceConfig"].Single()["IsOff"]);

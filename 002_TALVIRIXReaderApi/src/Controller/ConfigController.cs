@@ -87,8 +87,8 @@ namespace TALVIRIX.Reader.Api.Controller
                         {
                             ID = Guid.NewGuid(),
                             Copydate_time = DateTime.Now,
-                            CopyID = device.CopyID ?? 0,
-                            CopyIDDevice = int.TryParse(device?.Position, out int pos) ? pos : 0,
+                            CopyID = -1,
+                            CopyIDDevice = device.CopyID ?? -1,
                             CopyValue = null,
                             CreateTime = DateTime.Now,
                             RawValue = null,
