@@ -29,6 +29,7 @@ namespace MainScreenExample
         {
             var api = new ReaderApi(args.Length > 0 ? args[0] : "http://localhost:8080/");
             var form = new frmBase { Text = "TALVIRIX Reader" };
+            form.ResetSize();
             var screen = new MainScreen { Dock = DockStyle.Fill };
             form.Controls.Add(screen);
             screen.BringToFront();
