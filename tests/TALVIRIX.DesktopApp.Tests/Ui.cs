@@ -37,6 +37,14 @@ namespace TALVIRIX.DesktopApp.Tests
                     thread.SetApartmentState(ApartmentState.STA);
                     thread.Start();
                     ready.Wait();
+                    // The loop is ended before the runner exits, so Mono does not abort the thread
+                    // in the middle of a paint.
+                    var ui = _ui;
+                    AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+                    {
+                        ui.BeginInvoke(new Action(Application.ExitThread));
+                        thread.Join(TimeSpan.FromSeconds(5));
+                    };
                 }
             }
             var done = new TaskCompletionSource<Exception>();

@@ -163,9 +163,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 (int)(_chart.AreaDrawChart.Height / 3 * 2),
                 PenConfig.Off);
 
-            // Drawn separately from the grid; OnPaint layers it over BitmapGrid.
-            BitmapChart = new Bitmap(ClientSize.Width, ClientSize.Height);
-            using (var g = Graphics.FromImage(BitmapChart))
+            // Drawn separately from the grid; OnPaint layers it over BitmapGrid. The local keeps
+            // this load's bitmap alive across the await: under Mono a Graphics does not hold its
+            // image, and a later LoadUI replaces BitmapChart, so the GC could free it mid-draw.
+            var bitmapChart = BitmapChart = new Bitmap(ClientSize.Width, ClientSize.Height);
+            using (var g = Graphics.FromImage(bitmapChart))
             {
                 g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
                 await DrawChart(g);
@@ -174,6 +176,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 _chart?.NormalChart?.DrawSpecialLine(g);
                 // Drawn after the samples so these lines stay on top of them.
                 _chart?.HightChart?.DrawSpecialLine(g);
+                GC.KeepAlive(bitmapChart);
             }
 
             this.Invalidate();
