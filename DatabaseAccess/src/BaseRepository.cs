@@ -1,5 +1,6 @@
 using System.Configuration;
 using System.Threading.Tasks;
+using Dapper;
 using Npgsql;
 
 namespace DatabaseAccess
@@ -29,6 +30,20 @@ namespace DatabaseAccess
             var connection = new NpgsqlConnection(this.ConnectionString);
             await connection.OpenAsync().ConfigureAwait(false);
             return connection;
+        }
+
+        /// <summary>
+        /// Runs one statement for every item of param in a single transaction; the rows it changed.
+        /// </summary>
+        protected async Task<int> ExecuteInTransactionAsync(string sql, object param)
+        {
+            using (var connection = await OpenAsync())
+            using (var transaction = connection.BeginTransaction())
+            {
+                var rows = await connection.ExecuteAsync(sql, param, transaction);
+                transaction.Commit();
+                return rows;
+            }
         }
     }
 }

@@ -25,13 +25,7 @@ namespace DatabaseAccess.dbBridge
         {
             if (devices == null || devices.Count == 0)
                 return 0;
-            using (var connection = await OpenAsync())
-            using (var transaction = connection.BeginTransaction())
-            {
-                var rows = await connection.ExecuteAsync("UPDATE device SET status = @status WHERE id = @id", devices, transaction);
-                transaction.Commit();
-                return rows;
-            }
+            return await ExecuteInTransactionAsync("UPDATE device SET status = @status WHERE id = @id", devices);
         }
     }
 }

@@ -18,15 +18,8 @@ namespace DatabaseAccess.dbBridge
             if (measures == null || measures.Count == 0)
                 return 0;
             var now = DateTime.Now;
-            using (var connection = await OpenAsync())
-            using (var transaction = connection.BeginTransaction())
-            {
-                var rows = await connection.ExecuteAsync(
-                    "INSERT INTO measure (idDevice, date_time, Value) VALUES (@idDevice, @date_time, @Value)",
-                    measures.Select(q => new { q.idDevice, date_time = q.date_time ?? now, q.Value }).ToList(), transaction);
-                transaction.Commit();
-                return rows;
-            }
+            return await ExecuteInTransactionAsync("INSERT INTO measure (idDevice, date_time, Value) VALUES (@idDevice, @date_time, @Value)",
+                measures.Select(q => new { q.idDevice, date_time = q.date_time ?? now, q.Value }).ToList());
         }
 
         public async Task<List<MeasureEntity>> FetchNewData(List<FetchNewDataParam> fetchNewDataParams)

@@ -47,17 +47,10 @@ namespace DatabaseAccess.dbTALVIRIX
                 item.CreateTime = item.CreateTime ?? now;
                 item.UpdateTime = now;
             }
-            using (var connection = await OpenAsync())
-            using (var transaction = connection.BeginTransaction())
-            {
-                var rows = await connection.ExecuteAsync(
-                    $"INSERT INTO CommentMeasureData ({Columns}) VALUES (@ID, @IDDevice, @DevicePosition, @FromTime, @ToTime, @Comment, @CommentBy, @IsDelete, @CreateTime, @UpdateTime) "
-                    + "ON CONFLICT (ID) DO UPDATE SET IDDevice = EXCLUDED.IDDevice, DevicePosition = EXCLUDED.DevicePosition, FromTime = EXCLUDED.FromTime, ToTime = EXCLUDED.ToTime, "
-                    + "Comment = EXCLUDED.Comment, CommentBy = EXCLUDED.CommentBy, IsDelete = EXCLUDED.IsDelete, UpdateTime = EXCLUDED.UpdateTime",
-                    comments, transaction);
-                transaction.Commit();
-                return rows;
-            }
+            return await ExecuteInTransactionAsync($"INSERT INTO CommentMeasureData ({Columns}) VALUES (@ID, @IDDevice, @DevicePosition, @FromTime, @ToTime, @Comment, @CommentBy, @IsDelete, @CreateTime, @UpdateTime) "
+                + "ON CONFLICT (ID) DO UPDATE SET IDDevice = EXCLUDED.IDDevice, DevicePosition = EXCLUDED.DevicePosition, FromTime = EXCLUDED.FromTime, ToTime = EXCLUDED.ToTime, "
+                + "Comment = EXCLUDED.Comment, CommentBy = EXCLUDED.CommentBy, IsDelete = EXCLUDED.IsDelete, UpdateTime = EXCLUDED.UpdateTime",
+                comments);
         }
     }
 }

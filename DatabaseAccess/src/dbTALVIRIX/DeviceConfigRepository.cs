@@ -34,13 +34,7 @@ namespace DatabaseAccess.dbTALVIRIX
             if (deviceConfigs == null || deviceConfigs.Count == 0)
                 return false;
             var sql = $"UPDATE DeviceConfig SET {string.Join(", ", Columns.Select(q => $"{q} = @{q}"))} WHERE ID = @ID";
-            using (var connection = await OpenAsync())
-            using (var transaction = connection.BeginTransaction())
-            {
-                var rows = await connection.ExecuteAsync(sql, deviceConfigs, transaction);
-                transaction.Commit();
-                return rows > 0;
-            }
+            return await ExecuteInTransactionAsync(sql, deviceConfigs) > 0;
         }
 
         public async Task<int> Save(List<DeviceConfigEntity> deviceConfigs)
@@ -56,13 +50,7 @@ namespace DatabaseAccess.dbTALVIRIX
             }
             var sql = $"INSERT INTO DeviceConfig (ID, {string.Join(", ", Columns)}) VALUES (@ID, {string.Join(", ", Columns.Select(q => "@" + q))}) "
                 + $"ON CONFLICT (ID) DO UPDATE SET {string.Join(", ", Columns.Where(q => q != "CreateTime").Select(q => $"{q} = EXCLUDED.{q}"))}";
-            using (var connection = await OpenAsync())
-            using (var transaction = connection.BeginTransaction())
-            {
-                var rows = await connection.ExecuteAsync(sql, deviceConfigs, transaction);
-                transaction.Commit();
-                return rows;
-            }
+            return await ExecuteInTransactionAsync(sql, deviceConfigs);
         }
     }
 }

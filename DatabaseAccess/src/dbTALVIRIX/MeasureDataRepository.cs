@@ -20,13 +20,7 @@ namespace DatabaseAccess.dbTALVIRIX
             if (measureDatas == null || measureDatas.Count == 0)
                 return 0;
             var sql = $"INSERT INTO MeasureData ({Columns}) VALUES ({string.Join(", ", Columns.Split(',').Select(q => "@" + q.Trim()))})";
-            using (var connection = await OpenAsync())
-            using (var transaction = connection.BeginTransaction())
-            {
-                var rows = await connection.ExecuteAsync(sql, measureDatas, transaction);
-                transaction.Commit();
-                return rows;
-            }
+            return await ExecuteInTransactionAsync(sql, measureDatas);
         }
 
         public async Task<IEnumerable<MeasureDataEntity>> GetLogMeasures(int top)

@@ -23,15 +23,8 @@ namespace DatabaseAccess.dbTALVIRIX
         {
             if (settingApps == null || settingApps.Length == 0)
                 return 0;
-            using (var connection = await OpenAsync())
-            using (var transaction = connection.BeginTransaction())
-            {
-                var rows = await connection.ExecuteAsync(
-                    "INSERT INTO SettingApp (Key, Value) VALUES (@Key, @Value) ON CONFLICT (Key) DO UPDATE SET Value = EXCLUDED.Value",
-                    settingApps, transaction);
-                transaction.Commit();
-                return rows;
-            }
+            return await ExecuteInTransactionAsync("INSERT INTO SettingApp (Key, Value) VALUES (@Key, @Value) ON CONFLICT (Key) DO UPDATE SET Value = EXCLUDED.Value",
+                settingApps);
         }
     }
 }
