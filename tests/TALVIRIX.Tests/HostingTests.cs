@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -9,7 +8,6 @@ using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
-using Dapper;
 using DatabaseAccess;
 using DatabaseAccess.dbTALVIRIX;
 using DatabaseEntity.dbBridge;
@@ -19,10 +17,10 @@ using DTO.Implements;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Npgsql;
 using TALVIRIX.Reader.Hosting;
 using TALVIRIX.StoreLib;
 using Xunit;
+using static TALVIRIX.Tests.TestDb;
 
 namespace TALVIRIX.Tests
 {
@@ -81,22 +79,6 @@ namespace TALVIRIX.Tests
             ID = Guid.NewGuid(), CopyID = copyID, Position = (copyID - 40).ToString(), Central = "1", Detector = "CH4", TimeReader = 8,
             AG = 5, AO = 10, APS = 2, PA_AGChannels = copyID.ToString(),
         };
-
-        private static void Sql(string connectionName, string sql)
-        {
-            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings[connectionName].ConnectionString))
-            {
-                connection.Execute(sql);
-            }
-        }
-
-        private static List<T> Query<T>(string connectionName, string sql)
-        {
-            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings[connectionName].ConnectionString))
-            {
-                return connection.Query<T>(sql).ToList();
-            }
-        }
 
         /// <summary>
         /// Writes a free port into the service's Configs/ServiceConfig.json, which HostingManager.Start reads.

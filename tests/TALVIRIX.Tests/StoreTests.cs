@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Threading.Tasks;
-using Dapper;
 using DatabaseAccess;
 using DatabaseAccess.dbTALVIRIX;
 using DatabaseEntity.dbTALVIRIX;
@@ -11,9 +9,9 @@ using DTO.Enums;
 using DTO.Implements;
 using DTO.ModelHelpers;
 using Microsoft.Extensions.DependencyInjection;
-using Npgsql;
 using TALVIRIX.StoreLib;
 using Xunit;
+using static TALVIRIX.Tests.TestDb;
 using static DTO.Enums.EnumAlarmState;
 using static DTO.Enums.EnumLockControlState;
 
@@ -41,22 +39,6 @@ namespace TALVIRIX.Tests
         }
 
         private static DeviceConfigEntity Ch4(int copyID, EnumSwitchingOffControl control = EnumSwitchingOffControl.Auto) => Device(copyID, "CH4", 5, 10, 2, control);
-
-        private static void Sql(string connectionName, string sql, object param = null)
-        {
-            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings[connectionName].ConnectionString))
-            {
-                connection.Execute(sql, param);
-            }
-        }
-
-        private static List<T> Query<T>(string connectionName, string sql)
-        {
-            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings[connectionName].ConnectionString))
-            {
-                return connection.Query<T>(sql).ToList();
-            }
-        }
 
         private async Task<List<DeviceConfigEntity>> Start(params DeviceConfigEntity[] devices)
         {
