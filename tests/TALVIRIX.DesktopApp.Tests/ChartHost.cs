@@ -50,7 +50,7 @@ namespace TALVIRIX.DesktopApp.Tests
             foreach (var start in new[] { T0, FarBack })
                 for (int s = 0; s < (start == T0 ? 3 * 3600 : 600); s += 8)
                     for (int i = 0; i < Devices.Count; i++)
-                        Readings.Add(Reading(Devices[i], start.AddSeconds(-s), 10 * (i % 2 + 1) + s / 60 + (start == T0 ? 0 : 1000), EnumChartCase.AlarmColorAfterStabalize));
+                        Readings.Add(Reading(Devices[i], start.AddSeconds(-s), 10 * (i % 2 + 1) + s / 60 + (start == T0 ? 0 : 1000), EnumChartCase.InWork));
         }
 
         public static MeasureDataEntity Reading(DeviceConfigEntity device, DateTime time, double value, EnumChartCase chartCase) =>

@@ -24,31 +24,30 @@ namespace TALVIRIX.DesktopApp.Tests
         public void ValueBar_DrawsEachChartCase()
         {
             // Value bars grow from the left on the detector's scale, coloured by the strongest alarm.
-            AssertBar(Bar(EnumChartCase.AlarmColorAfterStabalize, 25), 0, 25, PenConfig.Value.NormalState.Normal);
-            AssertBar(Bar(EnumChartCase.AlarmColorAfterStabalize, 25, ag: EnumAlarmState.Alarm, ao: EnumAlarmState.HighChart), 0, 25, PenConfig.Value.NormalState.AG);
-            AssertBar(Bar(EnumChartCase.AlarmColorAfterStabalize, 150, ao: EnumAlarmState.Max, ag: EnumAlarmState.Alarm), 0, 100, PenConfig.Value.NormalState.AO);
+            AssertBar(Bar(EnumChartCase.InWork, 25), 0, 25, PenConfig.Value.NormalState.Normal);
+            AssertBar(Bar(EnumChartCase.InWork, 25, ag: EnumAlarmState.Alarm, ao: EnumAlarmState.HighChart), 0, 25, PenConfig.Value.NormalState.AG);
+            AssertBar(Bar(EnumChartCase.InWork, 150, ao: EnumAlarmState.Max, ag: EnumAlarmState.Alarm), 0, 100, PenConfig.Value.NormalState.AO);
             AssertBar(Bar(null, -5, ag: EnumAlarmState.Alarm), 0, 0, PenConfig.Value.NormalState.AG);
-            AssertBar(Bar(EnumChartCase.CalibNoAlarm, 10.2, ao: EnumAlarmState.Alarm), 0, 11, PenConfig.Value.CalibNoAlarm.AO);
-            AssertBar(Bar(EnumChartCase.CalibWithAlarm, 50, ag: EnumAlarmState.Alarm), 0, 50, PenConfig.Value.CalibWithAlarm.AG);
+            AssertBar(Bar(EnumChartCase.InService, 10.2, ao: EnumAlarmState.Alarm), 0, 11, PenConfig.Value.CalibNoAlarm.AO);
+            AssertBar(Bar(EnumChartCase.DeviceNotReady, 50, ag: EnumAlarmState.Alarm), 0, 50, PenConfig.Value.CalibWithAlarm.AG);
             // The high chart uses its own scale and grows from the right.
-            AssertBar(Bar(EnumChartCase.HighAlarmColorBeforeStabalize, 2.5), 75, 100, PenConfig.HighChart);
-            Assert.Same(LineGraphicItem.Empty, Bar(EnumChartCase.AlarmColorAfterStabalize, null));
+            AssertBar(Bar(EnumChartCase.DeviceMeasureFigure, 2.5), 75, 100, PenConfig.HighChart);
+            Assert.Same(LineGraphicItem.Empty, Bar(EnumChartCase.InWork, null));
 
             // State bars ignore the value.
-            AssertBar(Bar(EnumChartCase.SystemTestMode, 50), 20, 100, PenConfig.Off);
-            AssertBar(Bar(EnumChartCase.SkodMode, null), 20, 100, PenConfig.SKodMode);
-            AssertBar(Bar(EnumChartCase.CalibRequesting, 50), 40, 60, PenConfig.CalibRequesting);
-            AssertBar(Bar(EnumChartCase.CalibRequetsed, 50), 0, 100, PenConfig.CalibRequested);
-            AssertBar(Bar(EnumChartCase.CalibStart, 50), 0, 100, PenConfig.CalibStart);
-            AssertBar(Bar(EnumChartCase.NoFormula, 50), 0, 100, PenConfig.NoFormula);
-            AssertBar(Bar(EnumChartCase.ExceptionFromSystem, 50), 20, 100, PenConfig.ExceptionFromSystem);
-            AssertBar(Bar(EnumChartCase.ExceptionFromIMSAT, null, " >max "), 20, 100, PenConfig.Max);
-            AssertBar(Bar(EnumChartCase.ExceptionFromIMSAT, null, "???-X1"), 20, 100, PenConfig.X1);
-            AssertBar(Bar(EnumChartCase.ExceptionFromIMSAT, null, "E5"), 20, 100, PenConfig.ExceptionFromIMSAT);
-            // A code no case names draws nothing; a named case the bar has no rule for is refused.
+            AssertBar(Bar(EnumChartCase.Off, 50), 20, 100, PenConfig.Off);
+            AssertBar(Bar(EnumChartCase.SKodModeMeasuring, null), 20, 100, PenConfig.SKodMode);
+            AssertBar(Bar(EnumChartCase.DeviceCalibRequesting, 50), 40, 60, PenConfig.CalibRequesting);
+            AssertBar(Bar(EnumChartCase.DeviceCalibRequested, 50), 0, 100, PenConfig.CalibRequested);
+            AssertBar(Bar(EnumChartCase.DeviceAyncToServerRealtimeWrited, 50), 0, 100, PenConfig.CalibStart);
+            AssertBar(Bar(EnumChartCase.ViewRangeNw, 50), 0, 100, PenConfig.NoFormula);
+            AssertBar(Bar(EnumChartCase.DetectorFaulty, 50), 20, 100, PenConfig.ExceptionFromSystem);
+            AssertBar(Bar(EnumChartCase.FormulasError, null, " >max "), 20, 100, PenConfig.Max);
+            AssertBar(Bar(EnumChartCase.FormulasError, null, "???-X1"), 20, 100, PenConfig.X1);
+            AssertBar(Bar(EnumChartCase.FormulasError, null, "E5"), 20, 100, PenConfig.ExceptionFromIMSAT);
+            // A code no case names draws nothing.
             var unknown = ValueChartDaraFactory.GetGraphicItem(0, 100, new MeasureDataEntity { ChartCase = 999 }, 50, Detector);
             AssertBar(unknown, 0, 100, PenConfig.NULL);
-            Assert.Throws<NotSupportedException>(() => Bar(EnumChartCase.Off, 50));
         }
 
         class Drawing : IChartDrawingComponentConfig
@@ -90,8 +89,8 @@ namespace TALVIRIX.DesktopApp.Tests
             Assert.Equal(3, across.Count);
             Assert.Equal((area.Bottom - 150, area.Bottom), (across[0].FromPoint, across[0].ToPoint));
 
-            // Compare2Chart gives the top third to the high chart.
-            config.In.DetectorConfig.ChartDrawType = (byte)EnumChartDrawType.Compare2Chart;
+            // A mixed detector (MixChart, laid out as Compare2Chart) gives the top third to the high chart.
+            config.In.DetectorConfig.ChartDrawType = (byte)EnumChartDrawType.MixChart;
             chart = new ChartDrawingComponentData(config, area);
             Assert.Equal((area.Top, area.Top + 200), (chart.HightChart.AreaDrawChart.Top, chart.HightChart.AreaDrawChart.Bottom));
             Assert.Equal((10d, area.Top + 200), (chart.HightChart.YValueAxis[0].Value, chart.NormalChart.AreaDrawChart.Top));

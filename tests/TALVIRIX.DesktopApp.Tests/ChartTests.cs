@@ -274,7 +274,7 @@ namespace TALVIRIX.DesktopApp.Tests
             Ui.Run(async host =>
             {
                 var data = new ChartHost();
-                data.Readings.ForEach(q => q.ChartCase = (int)EnumChartCase.Thap);
+                data.Readings.ForEach(q => q.ChartCase = (int)EnumChartCase.InWork);
                 data.DrawingInput.FromTime = ChartHost.T0.AddDays(-1);
                 data.DrawingInput.ToTime = ChartHost.T0;
                 data.DrawingInput.DeviceConfig = data.Devices[0];

@@ -9,7 +9,8 @@ namespace DTO.Enums
         BarChart = 2,
         MixChart = 3,
         HightChart = 4,
-        Compare2Chart = 5,
+        // A detector with normal and high formulas (MixChart) lays out both charts.
+        Compare2Chart = MixChart,
         VariableResolution = 6,
     }
 }

@@ -7,7 +7,8 @@ namespace DTO.Enums
         LineChart = 0,
         BarChart = 1,
         Figure = 2,
-        Normal = 3,
-        HighThreshold = 4,
+        // DetectorFomulaControl's names: a formula ticked "high threshold" draws on the high chart.
+        Normal = LineChart,
+        HighThreshold = Figure,
     }
 }

@@ -10,9 +10,10 @@ namespace DTO.Enums
         NormalOff = 3,
         AlarmAuto = 4,
         AlarmManual = 5,
-        LOCK = 6,
-        UNLOCK = 7,
-        NONE = 8,
+        // Chart1's lock lanes: locked by an alarm, open, or no lock.
+        LOCK = AlarmAuto,
+        UNLOCK = Close,
+        NONE = NoneLock,
         Lock = 9,
         Unlock = 10,
         Waiting = 11,
