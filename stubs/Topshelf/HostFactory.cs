@@ -1,6 +1,7 @@
 // Stand-in for Topshelf's HostFactory (the Topshelf package is not served here).
 // No argument: runs the service in this console until Ctrl+C or SIGTERM.
-// install / uninstall / start / stop: asks the service manager (sc, net on the PATH) to do it.
+// install / uninstall / start / stop: asks the service manager (sc, net on the PATH) to do it;
+// uninstall stops a running service first, as Windows' service installer does.
 using System;
 using System.Diagnostics;
 using System.Reflection;
@@ -41,7 +42,10 @@ namespace Topshelf
                         });
                     break;
                 case "uninstall":
-                    code = Execute("sc", $"delete \"{config.ServiceName}\"");
+                    string query = "";
+                    Execute("sc", $"query \"{config.ServiceName}\"", output => query = output);
+                    code = query.Contains("RUNNING") ? Execute("net", $"stop \"{config.ServiceName}\"") : 0;
+                    if (code == 0) code = Execute("sc", $"delete \"{config.ServiceName}\"");
                     if (code == 0) config.AfterUninstallAction?.Invoke();
                     break;
                 case "start":
@@ -57,10 +61,12 @@ namespace Topshelf
             return code;
         }
 
-        private static int Execute(string program, string arguments)
+        private static int Execute(string program, string arguments, Action<string> onOutput = null)
         {
-            using (var process = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false }))
+            var info = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = onOutput != null };
+            using (var process = Process.Start(info))
             {
+                onOutput?.Invoke(process.StandardOutput.ReadToEnd());
                 process.WaitForExit();
                 return process.ExitCode;
             }

@@ -105,11 +105,17 @@ namespace TALVIRIX.DesktopApp.Tests
             {
                 var content = new Label { Text = "content", Size = new Size(300, 200) };
                 DialogForm.InstanceDialog.ShowUI(content, host);
+                var centred = new Point(host.Left + 400, host.Top + 300);
+                Assert.Equal(centred, DialogForm.InstanceDialog.Location);
                 Assert.True(DialogForm.InstanceDialog.IsShowing);
                 Assert.Same(content, DialogForm.InstanceDialog.Controls.Cast<Control>().Single());
                 DialogForm.InstanceDialog.Close();
                 Assert.False(DialogForm.InstanceDialog.IsShowing);
                 Assert.False(DialogForm.InstanceDialog.IsDisposed);
+                // Shown again on the same parent, it takes the same place.
+                DialogForm.InstanceDialog.ShowUI(new Label { Size = new Size(300, 200) }, host);
+                Assert.Equal(centred, DialogForm.InstanceDialog.Location);
+                DialogForm.InstanceDialog.Close();
 
                 var screen = new UserControlModalBase { Size = new Size(800, 600) };
                 host.Controls.Add(screen);

@@ -34,10 +34,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.Views
 
             var size = parent?.Size ?? Screen.PrimaryScreen.WorkingArea.Size;
 
-            // Example: at location (0,0) with a 1000x800 parent, a 430x170 dialog moves to
-            // (285,315).
-            int x = Location.X + (size.Width - this.Width) / 2;
-            int y = Location.Y + (size.Height - this.Height) / 2;
+            // Centred on the parent, or on the working area when there is none, wherever it was
+            // before: with a 1000x800 parent at (100,50), a 430x170 dialog goes to (385,365).
+            int x = (parent?.Left ?? Screen.PrimaryScreen.WorkingArea.Left) + (size.Width - this.Width) / 2;
+            int y = (parent?.Top ?? Screen.PrimaryScreen.WorkingArea.Top) + (size.Height - this.Height) / 2;
 
             Location = new Point(x, y);
 
