@@ -109,7 +109,7 @@ namespace TALVIRIX.Tests
             .ContinueWith(t => t.Result["MeasureDatas"].Children<JObject>().FirstOrDefault(q => (Guid?)q["IDDevice"] == id));
 
         [Fact]
-        public async Task Config_and_device_routes_answer_and_an_error_answers_500_with_the_ApiException()
+        public async Task Config_and_device_routes_answer_and_an_error_answers_500_with_its_message_alone()
         {
             var s = this._service;
             Assert.StartsWith("\"Hello", await s.Http.GetStringAsync("api/hello"));
@@ -130,7 +130,7 @@ namespace TALVIRIX.Tests
             Assert.Equal(HttpStatusCode.InternalServerError, error.StatusCode);
             var exception = JObject.Parse(await error.Content.ReadAsStringAsync());
             Assert.False(string.IsNullOrEmpty((string)exception["Message"]));
-            Assert.Equal("System.ArgumentNullException", (string)exception["Exception"]["ClassName"]);
+            Assert.Null(exception["Exception"]);
         }
 
         [Fact]

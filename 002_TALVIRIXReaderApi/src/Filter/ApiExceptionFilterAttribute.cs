@@ -30,7 +30,6 @@ namespace TALVIRIX.Reader.Api.Filter
             var response = new ApiException()
             {
                 Message = MessageSys,
-                Exception = ex,
             };
             var json = ConvertHelper.ToJson(response);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
@@ -39,8 +38,7 @@ namespace TALVIRIX.Reader.Api.Filter
 
         public override Task OnExceptionAsync(HttpActionExecutedContext actionExecutedContext, CancellationToken cancellationToken)
         {
-            return base.OnExceptionAsync(actionExecutedContext, cancellationToken)
-            .ContinueWith(t => this.OnException(actionExecutedContext), cancellationToken);
+            return base.OnExceptionAsync(actionExecutedContext, cancellationToken);
         }
     }
 }
