@@ -37,7 +37,7 @@ namespace TALVIRIX.Reader.Hosting
             // service restart.
             var config = ServiceConfig.GetApplicationConfig();
 
-            // The wildcard host binds all interfaces. With a default config the port is 0.
+            // The wildcard host binds all interfaces. With a default config the port is 8080.
             string apiBase = $"http://*:{config.PortWCF}/";
 
             StartupApi.Start(apiBase);
@@ -46,9 +46,8 @@ namespace TALVIRIX.Reader.Hosting
 
             // The API is started before the worker, and Stop reverses the order so the worker ends
             // before the API goes down.
-            Measured.Start(hostControl);
-
-            return true;
+            // A worker that fails to initialise fails the start.
+            return Measured.Start(hostControl);
         }
 
         //--------------------------------------------------------------------------------------------------

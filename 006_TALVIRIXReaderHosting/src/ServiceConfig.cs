@@ -13,13 +13,13 @@ namespace TALVIRIX.Reader.Hosting
     {
         public const string FileName = "Configs/ServiceConfig.json";
 
-        public int PortWCF { get; set; }
+        public int PortWCF { get; set; } = 8080;
 
         public static string PathFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FileName);
 
         /// <summary>
         /// Never throws: a missing file or a read/parse failure yields a default instance, so
-        /// PortWCF is 0. A file containing only "null" deserializes to null.
+        /// PortWCF is 8080. A file containing only "null" deserializes to null.
         /// </summary>
         public static ServiceConfig GetApplicationConfig()
         {

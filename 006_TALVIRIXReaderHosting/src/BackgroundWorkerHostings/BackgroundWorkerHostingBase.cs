@@ -22,10 +22,10 @@ namespace TALVIRIX.Reader.Hosting.BackgroundWorkerHostings
         /// </summary>
         public bool Start(HostControl hostControl)
         {
-            // The result reports only whether initialisation succeeded. RunAsync is called
-            // whatever that result is.
+            // The result reports whether initialisation succeeded. RunAsync is called only
+            // when it did.
             bool result = Worker.InitAsync().ConfigureAwait(true).GetAwaiter().GetResult();
-            Worker.RunAsync(CancellationToken);
+            if (result) Worker.RunAsync(CancellationToken);
 
             return result;
         }
