@@ -162,7 +162,7 @@ namespace TALVIRIX.Reader.BackgroundWorker
             LogHelper.Log($"MeasureReaderService end RunAsync");
         }
 
-        private async void SaveData(List<MeasureDataEntity> dataSaved)
+        private async Task SaveData(List<MeasureDataEntity> dataSaved)
         {
             if (!dataSaved.HasItem()) return;
             int saved = await new MeasureDataRepository().InsertListAsync(dataSaved);
