@@ -63,28 +63,34 @@ namespace TALVIRIX.StoreLib
 
         public virtual Dictionary<string, DetectorConfigEntity> GetDetectorConfig(List<string> IdDetectors)
         {
-            // A null or empty ID list returns every cached detector; otherwise unknown IDs are
-            // skipped silently.
-            if (IdDetectors?.Count > 0)
+            lock (_lock_DetectorFormulaConfigs)
             {
-                return DetectorConfigs.Where(q => IdDetectors.Contains(q.Key))
-                                      .ToDictionary(q => q.Key, q => q.Value);
-            }
+                // A null or empty ID list returns every cached detector; otherwise unknown IDs are
+                // skipped silently.
+                if (IdDetectors?.Count > 0)
+                {
+                    return DetectorConfigs.Where(q => IdDetectors.Contains(q.Key))
+                                          .ToDictionary(q => q.Key, q => q.Value);
+                }
 
-            // The copy is a new dictionary, but the entities in it are the cached instances.
-            return DetectorConfigs.ToDictionary(q => q.Key, q => q.Value);
+                // The copy is a new dictionary, but the entities in it are the cached instances.
+                return DetectorConfigs.ToDictionary(q => q.Key, q => q.Value);
+            }
         }
 
         public virtual Dictionary<string, List<DetectorFormulaConfigEntity>> GetFormulaConfig(List<string> IdDetectors)
         {
-            if (IdDetectors?.Count > 0)
+            lock (_lock_DetectorFormulaConfigs)
             {
-                return FormulaConfigs.Where(q => IdDetectors.Contains(q.Key))
-                                     .ToDictionary(q => q.Key, q => q.Value);
-            }
+                if (IdDetectors?.Count > 0)
+                {
+                    return FormulaConfigs.Where(q => IdDetectors.Contains(q.Key))
+                                         .ToDictionary(q => q.Key, q => q.Value);
+                }
 
-            // The formula lists are the cached lists themselves, not copies.
-            return FormulaConfigs.ToDictionary(q => q.Key, q => q.Value);
+                // The formula lists are the cached lists themselves, not copies.
+                return FormulaConfigs.ToDictionary(q => q.Key, q => q.Value);
+            }
         }
 
         public virtual DetectorConfigEntity GetDetector(string id)
@@ -104,8 +110,7 @@ namespace TALVIRIX.StoreLib
             var c = await _detectorFormulaConfigRepository.GetListAsync();
             var formulas = c;
             // The database reads happen before the lock so the caches are only held during the
-            // swap; readers of the dictionaries outside the lock can still see them empty between
-            // Clear and refill.
+            // swap; readers take the same lock, so they never see them between Clear and refill.
             lock (_lock_DetectorFormulaConfigs)
             {
                 FormulaConfigs.Clear();
@@ -158,7 +163,8 @@ namespace TALVIRIX.StoreLib
                 detectorFormulas = null;
                 return false;
             }
-            return FormulaConfigs.TryGetValue(IDDetector, out detectorFormulas);
+            lock (_lock_DetectorFormulaConfigs)
+                return FormulaConfigs.TryGetValue(IDDetector, out detectorFormulas);
         }
 
         public virtual Task<bool> Init()

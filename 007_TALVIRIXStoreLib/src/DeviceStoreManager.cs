@@ -31,11 +31,11 @@ namespace TALVIRIX.StoreLib
             // Position must parse as an int for every row, or int.Parse throws before the cache is
             // touched; ordering here does not order the dictionary values.
             var data = arr?.OrderBy(q=> int.Parse(q.Position)).ToList();
+            // If the repository returns no list, the cache keeps what it holds.
+            if (data == null) return false;
             lock (_lock_data)
             {
                 _deviceCached.Clear();
-                // If the repository returns null, data is null and this loop throws after the
-                // cache has been cleared.
                 foreach (var item in data)
                 {
                     var key = item.ID;         
@@ -57,7 +57,9 @@ namespace TALVIRIX.StoreLib
 
         public List<T> GetData<T>() where T : class
         {
-            var x = _deviceCached.Values.ToList();
+            List<DeviceConfigEntity> x;
+            // Readers take the lock a reload holds, so they never see the cache between Clear and refill.
+            lock (_lock_data) x = _deviceCached.Values.ToList();
 
             // For the entity type itself the cached instances are returned directly, without
             // mapping.
@@ -70,9 +72,13 @@ namespace TALVIRIX.StoreLib
         {
             if (!idNull.HasValue) return default(T);
             var id = idNull.Value;
+            DeviceConfigEntity x;
             // A null or unknown ID returns null for these class types.
-            if (!_deviceCached.ContainsKey(id)) return default(T);
-            _deviceCached.TryGetValue(id, out var x);
+            lock (_lock_data)
+            {
+                if (!_deviceCached.ContainsKey(id)) return default(T);
+                _deviceCached.TryGetValue(id, out x);
+            }
             if (x is T value1) return value1;
             var p = x == null ? default(T) : MapperHelper.Map<DeviceConfigEntity, T>(x);
             return p;

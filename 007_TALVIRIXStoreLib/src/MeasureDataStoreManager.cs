@@ -440,11 +440,12 @@ namespace TALVIRIX.StoreLib
 
 		public List<MeasureLog> GetMeasureLogs(DateTime? fromTime, DateTime? toTime)
 		{
-			var logs = this.MeasureLogs;
+			List<MeasureLog> logs;
+			lock (this._lock_LastMeasureData) logs = this.MeasureLogs.ToList();
 			if (fromTime != null)
 			{
-				// Filtering creates new lists; when no bounds are given, the live MeasureLogs list
-				// is returned itself. The range includes fromTime and excludes toTime.
+				// The logs are copied under the lock they are written under, so the list returned
+				// never changes, bounds or not. The range includes fromTime and excludes toTime.
 				logs = logs.Where(q => fromTime <= q.CreateTime).ToList();
 			}
 			if (toTime != null)
@@ -601,16 +602,16 @@ namespace TALVIRIX.StoreLib
 
 			MeasureLogs.Add(new MeasureLog()
 			{
-				AG = device.AG,
+				AG = device?.AG,
 				IDDevice = item.IDDevice,
-				AO = device.AO,
-				Area = device.Area,
+				AO = device?.AO,
+				Area = device?.Area,
 				CreateTime = item.CreateTime,
-				Detector = device.Detector,
-				ControlTimeReader = DeviceHelper.GetTimeReaderString(device.TimeReader),
+				Detector = device?.Detector,
+				ControlTimeReader = DeviceHelper.GetTimeReaderString(device?.TimeReader),
 				RangeMedium = DeviceHelper.GetName(detector),
-				Central = device.Central,
-				Position = device.Position,
+				Central = device?.Central,
+				Position = device?.Position,
 				RawValue = item.RawValue,
 				AG_Alarm = item.AG_Alarm.CastTo<EnumAlarmState>(EnumAlarmState.Normal),
 				AO_Alarm = item.AO_Alarm.CastTo<EnumAlarmState>(EnumAlarmState.Normal),
@@ -690,7 +691,7 @@ namespace TALVIRIX.StoreLib
 		{
 			var LockControlState1 = oldMeasure?.LockControlState1?.CastTo<EnumLockControlState>() ?? EnumLockControlState.Close;
 			var LockControlState2 = oldMeasure?.LockControlState2?.CastTo<EnumLockControlState>() ?? EnumLockControlState.Close;
-			var SwitchingOffType = deviceConfig.SwitchingOffType?.CastTo<EnumSwitchingOffType>() ?? EnumSwitchingOffType.AlarmUW;
+			var SwitchingOffType = deviceConfig?.SwitchingOffType?.CastTo<EnumSwitchingOffType>() ?? EnumSwitchingOffType.AlarmUW;
 			var SwitchingOffControl = deviceConfig?.SwitchingOffControl?.CastTo<EnumSwitchingOffControl>() ?? EnumSwitchingOffControl.Auto;
 			var AGState = item?.AG_Alarm?.CastTo<EnumAlarmState>();
 			var AOState = item?.AO_Alarm?.CastTo<EnumAlarmState>();
@@ -1056,9 +1057,9 @@ namespace TALVIRIX.StoreLib
 					v.ID = Guid.NewGuid();
 
 					bool hasUW = this.UpdateAlarmUw(ref v, v.UW_Alarm);
-					// The returned task is not awaited. The save runs on without waiting, and the
-					// lock is re-entered on this same thread.
-					this.UpdateByRawValue(v);
+					// The save is waited for, so a failed write fails the call. The lock is re-entered
+					// on this same thread.
+					this.UpdateByRawValue(v).ConfigureAwait(false).GetAwaiter().GetResult();
 					return true;
 				}
 			}
@@ -1124,15 +1125,18 @@ namespace TALVIRIX.StoreLib
 			_measureDataRepository.GetLogMeasures(Math.Min(500, MAX_MeasureLogs)).ContinueWith(async lastSavedTask =>
 			{
 				var lastSaved = await lastSavedTask;
-				foreach (var item in lastSaved)
+				lock (this._lock_LastMeasureData)
 				{
-					var id = item.IDDevice.Value;
-					var device = this._deviceStoreManager.GetByID(item.IDDevice);
-					var detector = this._detectorConfigManager.GetDetector(device?.Detector);
+					foreach (var item in lastSaved)
+					{
+						var id = item.IDDevice.Value;
+						var device = this._deviceStoreManager.GetByID(item.IDDevice);
+						var detector = this._detectorConfigManager.GetDetector(device?.Detector);
 
-					this.CacheMeasureDatas.AddOrUpdate(id, item, (k, o) => item);
+						this.CacheMeasureDatas.AddOrUpdate(id, item, (k, o) => item);
 
-					this.UpdateLogs(item, device, detector);
+						this.UpdateLogs(item, device, detector);
+					}
 				}
 			}).ConfigureAwait(false);
 

@@ -103,6 +103,36 @@ namespace TALVIRIX.Tests
 
             var saved = await new MeasureDataRepository().GetDataByDevice(this._time.AddMinutes(-5), this._time, new List<Guid> { d.ID });
             Assert.Equal(new[] { "3", "<MIN", ">MAX", "?.INW" }, saved.Select(q => q.RawValue));
+
+            // A reading of a device that is not configured is shown as such, and the rest of its batch goes on.
+            var unknown = new MeasureDataEntity { ID = Guid.NewGuid(), Copydate_time = this._time, CreateTime = this._time, IDDevice = Guid.NewGuid(), CopyValue = "1300" };
+            var known = new MeasureDataEntity { ID = Guid.NewGuid(), Copydate_time = this._time, CreateTime = this._time, IDDevice = d.ID, CopyIDDevice = 1, CopyValue = "1300" };
+            await this._store.MeasureDataCache.UpdateByRawValue(new List<MeasureDataEntity> { unknown, known });
+            Assert.Equal(Shown("?.Device", EnumChartCase.DetectorFaulty), Shown(this._store.MeasureDataCache.GetCurrents().Single(q => q.IDDevice == unknown.IDDevice)));
+            Assert.Equal(3.0, this.Current(d).Value);
+        }
+
+        [Fact]
+        public async Task Devices_detectors_and_formulas_are_found_while_their_caches_reload()
+        {
+            var devices = await Start(Enumerable.Range(1, 200).Select(i => Ch4(i)).ToArray());
+            var reloads = Task.Run(async () =>
+            {
+                for (var i = 0; i < 100; i++)
+                {
+                    await this._store.DeviceCache.ReloadFromDatabase();
+                    await this._store.DetectorConfigCache.ReloadFromDatabase();
+                }
+            });
+            while (!reloads.IsCompleted)
+            {
+                Assert.Equal(200, this._store.DeviceCache.GetDeviceConfigs().Count);
+                Assert.NotNull(this._store.DeviceCache.GetByID(devices[199].ID));
+                Assert.Equal(2, this._store.DetectorConfigCache.GetDetectorConfig(null).Count);
+                Assert.Equal(2, this._store.DetectorConfigCache.GetFormulaConfig(null).Count);
+                Assert.True(this._store.DetectorConfigCache.GetFormulaBy("CH4", 1300, out _));
+            }
+            await reloads;
         }
 
         [Fact]
@@ -228,6 +258,10 @@ namespace TALVIRIX.Tests
             Assert.Equal("1001", logs[0].RawValue);
             var line = Assert.Single(store.GetMeasureLogs(this._time.AddSeconds(-8), null));
             Assert.Equal("11 " + Codes(Alarm, Alarm), line.RawValue + " " + Codes(line.AG_Alarm, line.UW_Alarm));
+            // What was handed out does not change under later readings.
+            await Read(d, "1300");
+            Assert.Equal(2001, logs.Count);
+            Assert.Equal(2002, store.GetMeasureLogs(null, null).Count);
         }
     }
 }
