@@ -35,19 +35,24 @@ namespace TALVIRIX.Reader.InstallManager
                     RedirectStandardError = true
                 };
 
-                System.Diagnostics.Process proc = System.Diagnostics.Process.Start(procStartInfo);
+                using System.Diagnostics.Process proc = System.Diagnostics.Process.Start(procStartInfo);
 
-                // Both streams are read to the end before waiting, so a full pipe cannot block the
-                // child; reading stderr first can still stall if stdout fills.
-                string error = proc.StandardError.ReadToEnd()?.Trim();
-                string result = proc.StandardOutput.ReadToEnd().Trim(); //Đọc đầu ra
+                // Both streams are read at the same time while waiting, so neither full pipe can
+                // block the child.
+                var errorRead = proc.StandardError.ReadToEndAsync();
+                var resultRead = proc.StandardOutput.ReadToEndAsync(); //Đọc đầu ra
 
-                // With a positive timeout, the method still returns the output already read even
-                // if the process has not exited.
+                // A positive timeout that passes before the process exits ends the call with a
+                // TimeoutException as the exception.
                 if (milliseconds > 0)
-                    proc.WaitForExit(milliseconds);
+                {
+                    if (!proc.WaitForExit(milliseconds))
+                        throw new TimeoutException($"The command did not exit within {milliseconds} ms: {command}");
+                }
                 else
                     proc.WaitForExit();
+                string error = errorRead.Result?.Trim();
+                string result = resultRead.Result.Trim();
 
                 //Nếu bị lỗi hoặc có yêu cầu ghi đầu ra thì ghi
                 if (!string.IsNullOrWhiteSpace(error))
@@ -62,8 +67,8 @@ namespace TALVIRIX.Reader.InstallManager
             catch (Exception ex)
             {
                 exception = ex;
-                // Null is returned only when starting or reading fails; callers that call string
-                // methods on the result must expect it.
+                // Null is returned only when starting, reading or the timed wait fails; callers
+                // that call string methods on the result must expect it.
                 return null;
             }
         }

@@ -8,7 +8,7 @@ namespace TALVIRIX.Reader.InstallManager
     public interface ICommandExecuteHelper
     {
         /// <summary>
-        /// Returns output, or null on start failure; exception is set when stderr had text.
+        /// Returns output, or null on start failure or timeout; exception is set on stderr text.
         /// </summary>
         string Execute(string command, out Exception exception, int milliseconds = 0);
     }

@@ -19,7 +19,7 @@ namespace TALVIRIX.Reader.InstallManager
         /// quoted argument early.
         /// </summary>
         public string QueryGetStatus => $"sc query \"{Sanitize(NameService)}\"";
-        public string QueryInstall(string PathFileService) => $"sc create \"{Sanitize(NameService)}\" binPath=\"{Sanitize(PathFileService)}\"";
+        public string QueryInstall(string PathFileService) => $"sc create \"{Sanitize(NameService)}\" binPath= \"{Sanitize(PathFileService)}\"";
         public string QueryStart => $"net start \"{Sanitize(NameService)}\"";
         public string QueryStop => $"net stop \"{Sanitize(NameService)}\"";
         public string QueryUnInstall => $"sc delete \"{Sanitize(NameService)}\"";
@@ -50,9 +50,9 @@ namespace TALVIRIX.Reader.InstallManager
             string version = "";
             if (File.Exists(PathFileService))
             {
-                // The current version comes from the service file; when it is absent the version
-                // stays empty.
-                version = Assembly.LoadFile(PathFileService).GetName().Version.ToString();
+                // The current version comes from the service file, read without loading it; when
+                // it is absent the version stays empty.
+                version = AssemblyName.GetAssemblyName(PathFileService).Version.ToString();
             }
             Assembly entry = Assembly.GetEntryAssembly(); 
             // When the service file is this running program, it is passed as the program to

@@ -32,8 +32,8 @@ namespace TALVIRIX.Reader.InstallManager
         private static string Sanitize(string value) => value?.Replace("\"", "");
 
         /// <summary>
-        /// The version reported is this assembly's, not the target file's, and no program is
-        /// relaunched after update.
+        /// The version reported is the service file's (empty when it is absent), and no program
+        /// is relaunched after update.
         /// </summary>
         public async Task<string> CheckForUpdateAsync(string PathFileService, string urlCheckForUpdate, Action<string> onLog)
         {
@@ -47,7 +47,7 @@ namespace TALVIRIX.Reader.InstallManager
             };
             UpdaterLibrary.UpdateParameter updateParam = new UpdaterLibrary.UpdateParameter()
             {
-                CurrentVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString(),
+                CurrentVersion = File.Exists(PathFileService) ? AssemblyName.GetAssemblyName(PathFileService).Version.ToString() : "",
                 OnLog = onLog,
                 PathFileZip = null,
                 UrlGetInfoUpdate = urlCheckForUpdate,

@@ -88,6 +88,8 @@ namespace TALVIRIX.InstallManager.Tests
                     Assert.Equal(new Version(2, 0, 0, 0), AssemblyName.GetAssemblyName(exe).Version);
                     Assert.Equal(eState.Running, manager.GetStatus());
                     Assert.Equal(new[] { "/update/info.txt", "/update/package.zip" }, server.Requests);
+                    // A second check reads the version of the file now in place.
+                    Assert.Equal("Version 2.0.0.0 is up to date.", await manager.CheckForUpdateAsync(exe, server.UrlInfo, log.Add));
                 }
             }
             finally { Sandbox.Remove(manager); }
@@ -112,6 +114,17 @@ namespace TALVIRIX.InstallManager.Tests
                 }
             }
             finally { Sandbox.Remove(manager); }
+        }
+
+        [Fact]
+        public async Task TopShelfManager_compares_the_version_of_the_service_program()
+        {
+            var exe = Sandbox.ServiceExe("2.0.0.0");
+            using (var server = new UpdateServer("2.0.0.0", new byte[0]))
+            {
+                Assert.Equal("Version 2.0.0.0 is up to date.", await new TopShelfManager(exe).CheckForUpdateAsync(exe, server.UrlInfo, null));
+                Assert.Equal(new[] { "/update/info.txt" }, server.Requests);
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using TALVIRIX.Reader.InstallManager;
 using Xunit;
 
@@ -60,6 +61,15 @@ namespace TALVIRIX.InstallManager.Tests
 
             Assert.Equal("", output);
             Assert.Contains("The service name is invalid.", exception.Message);
+        }
+
+        [Fact]
+        public void Execute_returns_an_output_larger_than_the_pipe_buffer()
+        {
+            var run = Task.Run(() => new CommandExecuteHelper().Execute("seq 100000", out Exception exception));
+
+            Assert.True(run.Wait(TimeSpan.FromSeconds(30)));
+            Assert.EndsWith("\n100000", run.Result);
         }
     }
 }
