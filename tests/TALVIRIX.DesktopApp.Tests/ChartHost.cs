@@ -35,6 +35,10 @@ namespace TALVIRIX.DesktopApp.Tests
         public List<CommentMeasureDataEntity> Comments = new List<CommentMeasureDataEntity>();
         public List<Tuple<DateTime, DateTime>> Queries = new List<Tuple<DateTime, DateTime>>();
         public int CommentQueries;
+        /// <summary>
+        /// The next this many reading queries fail.
+        /// </summary>
+        public int Failures;
         public DetectorConfigEntity Detector = new DetectorConfigEntity { ID = "D", Range = "0-100", Group = "CH4", MinChart = 0, MaxChart = 200 };
         public DateTime SavedTime = T0.AddHours(-1);
         public ChartDrawingInput DrawingInput = new ChartDrawingInput();
@@ -67,6 +71,7 @@ namespace TALVIRIX.DesktopApp.Tests
         public async Task<List<MeasureDataEntity>> GetMeasureData(DateTime fromTime, DateTime toTime, List<Guid> deviceIds)
         {
             Queries.Add(Tuple.Create(fromTime, toTime));
+            if (Failures > 0) { Failures--; throw new TimeoutException("the server does not answer"); }
             await Task.Delay(1);
             return Readings.Where(q => deviceIds.Contains(q.IDDevice.Value) && q.CreateTime >= fromTime && q.CreateTime <= toTime).ToList();
         }
@@ -80,9 +85,9 @@ namespace TALVIRIX.DesktopApp.Tests
         }
 
         /// <summary>
-        /// Chart1's data for the first device, online from now.
+        /// Chart1's data for a device (the first by default), online from now.
         /// </summary>
-        public ChartData Chart1Data() => ChartData.CreateFrom(DateTime.Now, GetMeasureData, GetLatestTime, null, Detector, Devices[0], GetComments, null);
+        public ChartData Chart1Data(int device = 0) => ChartData.CreateFrom(DateTime.Now, GetMeasureData, GetLatestTime, null, Detector, Devices[device], GetComments, null);
 
         public Task<DeviceConfigEntity> GetDevice() => Task.FromResult(Devices[0]);
         public Task<ISensorConfig> GetSensor(Guid id) => Task.FromResult<ISensorConfig>(ClassHelper.ConvertHelper.FillValueTo(Devices.First(q => q.ID == id), new SensorConfig()));

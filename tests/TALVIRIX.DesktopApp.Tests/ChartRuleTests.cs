@@ -48,6 +48,11 @@ namespace TALVIRIX.DesktopApp.Tests
             // A code no case names draws nothing.
             var unknown = ValueChartDaraFactory.GetGraphicItem(0, 100, new MeasureDataEntity { ChartCase = 999 }, 50, Detector);
             AssertBar(unknown, 0, 100, PenConfig.NULL);
+
+            // Of two readings for a row the higher case is kept; the first has no rival.
+            var reading = new MeasureDataEntity { ChartCase = (int)EnumChartCase.InWork };
+            Assert.Same(reading, ValueChartDaraFactory.SelectHelper(null, reading));
+            Assert.Same(reading, ValueChartDaraFactory.SelectHelper(reading, null));
         }
 
         class Drawing : IChartDrawingComponentConfig

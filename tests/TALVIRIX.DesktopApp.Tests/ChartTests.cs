@@ -92,6 +92,13 @@ namespace TALVIRIX.DesktopApp.Tests
                 await chart.GoToSavedTime();
                 await Until(() => info.Sensor?.Value == data.ValueAt(0, ChartHost.FarBack), "the saved time's reading is shown");
 
+                // A fetch that fails is made again on the next move.
+                var older = ChartHost.T0.AddHours(-2);
+                data.Failures = 1;
+                await chart.GoToTime(older);
+                await chart.GoToTime(older.AddSeconds(-8));
+                await Until(() => info.Sensor?.Value == data.ValueAt(0, older.AddSeconds(-8)), "the failed range is fetched again");
+
                 // The set-time dialog saves the edited time on OK.
                 var edited = ChartHost.T0.AddMinutes(-30);
                 AnswerSetTime(editor => { editor.SavedTime = edited; return "tButtonNotFocus_ok"; });
@@ -101,6 +108,21 @@ namespace TALVIRIX.DesktopApp.Tests
 
                 chart.SetModeOnline(true);
                 await Until(() => component.Data.TopTime == ChartHost.T0 && !chart.IsOfflineMode, "online goes back to the newest data");
+            });
+        }
+
+        [Fact]
+        public void Chart1_LoadedWithAnotherChannelWhileLoading_ShowsThatChannel()
+        {
+            Ui.Run(async host =>
+            {
+                var data = new ChartHost();
+                var chart = Add(host, new Chart1());
+                var info = Ui.Field<InfoSensor>(chart, "infoSensor1");
+                // The first channel's readings are still on their way when the second is loaded.
+                await chart.LoadUI(data, await data.GetSensor(data.Devices[0].ID), data.Chart1Data(), new ChartConfig());
+                await chart.LoadUI(data, await data.GetSensor(data.Devices[1].ID), data.Chart1Data(1), new ChartConfig());
+                await Until(() => info.Sensor?.Value == data.ValueAt(1, ChartHost.T0), "the second channel's reading is shown");
             });
         }
 
@@ -216,6 +238,23 @@ namespace TALVIRIX.DesktopApp.Tests
                 data.SavedTime = ChartHost.FarBack;
                 await chart.GoToSavedTime();
                 await Until(() => tile2.Device.Value == data.ValueAt(1, ChartHost.FarBack), "the far saved time is shown");
+
+                // A drag goes on over the chart's top rows, which lie above its place in the layout.
+                var component = multi.Controls.OfType<Chart10Component>().Single();
+                Ui.Raise(component, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 60, 100, 0));
+                Ui.Raise(component, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 60, 100, 0));
+                Ui.Raise(component, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 60, 10, 0));
+                Ui.Raise(component, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 60, 5, 0));
+                Ui.Raise(component, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 60, 5, 0));
+                await Until(() => data.TopTime == ChartHost.FarBack.AddSeconds(-8) && !component.IsLoadingData, "the drag moves a row each time");
+
+                // A fetch that fails is made again on the next move.
+                var older = ChartHost.T0.AddHours(-2);
+                data.Failures = 1;
+                await chart.GoToTime(older);
+                await chart.GoToTime(older.AddSeconds(-8));
+                await Until(() => tile1.Device.Value == data.ValueAt(0, older.AddSeconds(-8)), "the failed range is fetched again");
+
                 chart.SetModeOnline(true);
                 await Until(() => data.TopTime == ChartHost.T0 && tile1.Device.Value == data.ValueAt(0, ChartHost.T0), "online goes back to the newest row");
             });

@@ -76,13 +76,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                     }
 
                     //Nếu bằng manual cũng ko có cảnh báo. nên sẽ ko show số liệu
-                    if (!MeasureDataHelper.HasAlarm((int)state) && switchingOffControl == EnumSwitchingOffControl.Manual)
-                        return;
+                    var hideBar = !MeasureDataHelper.HasAlarm((int)state) && switchingOffControl == EnumSwitchingOffControl.Manual;
 
                     var color = GetAlarmColor(type);
                     // No bar is drawn when it would match the background, as for Alarm1 in Alarm
                     // state, where both are Red.
-                    if (color != backgroudColor)
+                    if (!hideBar && color != backgroudColor)
                     {
                         var areaContentHeight = areaContent.Height;
                         // The bar is a fraction of the content height, centred vertically. With

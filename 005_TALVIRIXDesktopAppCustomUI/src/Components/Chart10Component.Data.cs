@@ -49,6 +49,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         /// </summary>
         public virtual async Task Reload()
         {
+            // A load still running is let finish first: it would skip this reload's fetch and
+            // then add its rows to the emptied cache.
+            while (IsLoadingData) await Task.Delay(10);
             SortedGraphicLineDesc.Clear();
             LoadedData = new Nullable<DateTime>[2];
             MappedTimeAndData = new Dictionary<DateTime, DateTime>();
@@ -147,6 +150,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             catch(Exception ex)
             {
                 LogHelper.Log(ex);
+                // The range was marked loaded before the fetch, so it is forgotten and the next
+                // move fetches the visible window again.
+                LoadedData = new Nullable<DateTime>[2];
             }
             finally
             {

@@ -42,7 +42,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             // Nothing is drawn until SetData supplies a config.
             if (_config == null) return;
 
-            if (graphicChart == null)
+            // A Graphics made here is released after the copy.
+            var ownGraphics = graphicChart == null;
+            if (ownGraphics)
                 graphicChart = CreateGraphics();
 
             using (var graphic = new Bitmap(ClientSize.Width, ClientSize.Height))
@@ -56,6 +58,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                     graphicChart.DrawImage(graphic, 0, 0);
                 }
             }
+            if (ownGraphics) graphicChart.Dispose();
         }
 
         private IChart10Graphic<MeasureDataEntity> GetCurrentData()
@@ -125,6 +128,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 p1.Y += grigYPixelInterval;
                 p2.Y = p1.Y;
             }
+            pen.Dispose();
         }
 
         #region Move
@@ -191,14 +195,15 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             base.OnMouseMove(e);
             if (IsMouseDown == false) return;
 
-            var inArea = (e.X >= Location.X && e.X <= Location.X + Width && e.Y >= Location.Y && e.Y <= Location.Y + Height);
-            // Leaving the area ends the drag by clearing IsMouseDown.
+            var inArea = (e.X >= 0 && e.X <= Width && e.Y >= 0 && e.Y <= Height);
+            // Leaving the area ends the drag by clearing IsMouseDown; that move does not scroll.
             if(inArea != IsMouseMove)
             {
                 IsMouseMove = inArea;
                 if (IsMouseMove == false)
                     IsMouseDown = false;
             }
+            if (IsMouseDown == false) return;
 
             // Every vertical change is one step: moving up goes older. LastMousePosition is not
             // reset on mouse down, so the first move compares against the previous drag.

@@ -62,6 +62,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
         public virtual async Task Reload()
         {
+            // A load still running is let finish first: it would skip this reload's fetch and
+            // then add its own readings to the emptied caches.
+            while (IsLoadingData) await Task.Delay(10);
             // All caches are dropped so that data from a previous ChartData cannot remain visible.
             SortedGraphicLineDesc.Clear();
             GraphicArea.Clear();
@@ -80,8 +83,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         {
             if (Data == null) return;
             if (Config == null) Config = new ChartConfig();
-            // This is used when DrawChart is called outside OnPaint.
-            if (graphicChart == null) graphicChart = this.CreateGraphics();
+            // This is used when DrawChart is called outside OnPaint, and is released after the copy.
+            var ownGraphics = graphicChart == null;
+            if (ownGraphics) graphicChart = this.CreateGraphics();
 
             // The frame is drawn off-screen first and copied in one step. The grid goes last so it
             // lies over the data.
@@ -92,6 +96,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 DrawGrid(g);
                 graphicChart.DrawImage(bmp, 0, 0);
             }
+            if (ownGraphics) graphicChart.Dispose();
 
             // MoveChart is raised only after DrawData has filled the time map, because the sensor
             // details for TopTime come from that map. It fires once per GoToTime.
@@ -207,6 +212,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             catch (Exception ex)
             {
                 LogHelper.Log(ex);
+                // The range was marked loaded before the fetch, so it is forgotten and the next
+                // move fetches the visible window again.
+                LoadedData = new DateTime?[2];
             }
             finally
             {
@@ -553,6 +561,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 start.Y += fillPointY;
                 end.Y = start.Y;
             }
+            pen.Dispose();
         }
 
         private async void OnMoveChartByUser(bool isPreview)
@@ -625,7 +634,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             base.OnMouseMove(e);
             if (IsMouseDown == false) return;
 
-            // Leaving the control's bounds ends the drag.
+            // Leaving the control's bounds ends the drag, and that move does not scroll.
             bool isInside = e.X >= 0
                 && e.X <= Width
                 && e.Y >= 0
@@ -636,6 +645,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 if (IsMouseMove == false)
                     IsMouseDown = false;
             }
+            if (IsMouseDown == false) return;
 
             if (LastMousePosition.Y == e.Location.Y) return;
 
@@ -828,7 +838,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 // A zero-length span is filled as a single 1×1 pixel so that the point still
                 // shows.
                 if (item.FromPoint == item.ToPoint)
-                    g.FillRectangle(item.PenDraw.Brush, item.FromPoint, y, 1, 1);
+                    using (var brush = item.PenDraw.Brush)
+                        g.FillRectangle(brush, item.FromPoint, y, 1, 1);
                 else
                     g.DrawLine(item.PenDraw, new Point(item.FromPoint, y), new Point(item.ToPoint, y));
             }

@@ -21,7 +21,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 // A point is a 1x1 fill in the pen colour; a segment runs from FromPoint to
                 // ToPoint on row y.
                 if (x.IsPoint)
-                    g.FillRectangle(new SolidBrush(x.PenDraw.Color), x.FromPoint, y, 1, 1);
+                    using (var brush = new SolidBrush(x.PenDraw.Color))
+                        g.FillRectangle(brush, x.FromPoint, y, 1, 1);
                 else
                     g.DrawLine(x.PenDraw, new Point(x.FromPoint, y), new Point(x.ToPoint, y));
             }
@@ -35,7 +36,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             foreach (var line in Items)
             {
                 if (line.IsPoint)
-                    g.FillRectangle(line.PenDraw.Brush, x, line.FromPoint, 1, line.PenDraw.Width);
+                    using (var brush = line.PenDraw.Brush)
+                        g.FillRectangle(brush, x, line.FromPoint, 1, line.PenDraw.Width);
                 else
                     g.DrawLine(line.PenDraw, new Point(x, line.FromPoint), new Point(x, line.ToPoint));
             }

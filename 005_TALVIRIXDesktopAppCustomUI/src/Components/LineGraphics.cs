@@ -20,14 +20,14 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             Items.Add(LineGraphicItem.CreateFrom(StartPoint, EndPoint, measureDataEntity, deviceConfig));
         }
         /// <summary>
-        /// Segments are drawn in list order, so later items paint over earlier ones where they
-        /// cross.
+        /// Segments are drawn on row y in list order, so later items paint over earlier ones
+        /// where they cross.
         /// </summary>
-        public void Draw(System.Drawing.Graphics g)
+        public void Draw(System.Drawing.Graphics g, int y)
         {
             foreach (var item in Items)
             {
-                g.DrawLine(item.PenDraw, item.FromPoint, item.ToPoint);
+                g.DrawLine(item.PenDraw, item.FromPoint, y, item.ToPoint, y);
             }
         }
 

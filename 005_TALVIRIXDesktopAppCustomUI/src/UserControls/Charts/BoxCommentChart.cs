@@ -40,6 +40,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
             // click, so unsaved adds or removals on the manager tab are replaced by the saved
             // list.
             UserComments = await _commentChartSetting.GetUserComment();
+            // The commenter is kept aside, as clearing a list with a selection can raise
+            // SelectedIndexChanged, which writes the placeholder into CommentBy.
+            var commentBy = CommentModel.CommentBy;
             listBox_users_newcomment.Items.Clear();
             listBox_users_newcomment.Items.AddRange(UserComments.ToArray());
 
@@ -50,7 +53,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
 
             // Setting SelectedItem raises SelectedIndexChanged when the selection changes, and
             // that handler writes CommentBy back. A value not in the list leaves nothing selected.
-            listBox_users_newcomment.SelectedItem = CommentModel.CommentBy;
+            listBox_users_newcomment.SelectedItem = commentBy;
 
         }
 

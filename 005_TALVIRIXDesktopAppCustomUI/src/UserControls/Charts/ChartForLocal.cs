@@ -23,6 +23,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
             , ChartConfig config)
         {
             this.Sensor = Sensor;
+            // After Load the label is bound, so the new sensor reaches it through bindingSource.
+            bindingSource.DataSource = Sensor ?? new SensorDTO();
             tLabel_ID.Text = Sensor?.Position;
             chartComponent1.SetData(data, config);
         }

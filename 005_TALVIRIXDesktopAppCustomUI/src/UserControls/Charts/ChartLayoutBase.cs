@@ -128,6 +128,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
                 await _chartSavedTime.SaveSavedTime(control.SavedTime);
                 control.Dispose();
             }
+            f.Dispose();
             await RefreshDisplayTime();
         }
 

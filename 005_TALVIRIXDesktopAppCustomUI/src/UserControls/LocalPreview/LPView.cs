@@ -224,6 +224,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.LocalPreview
                 await _chartSavedTime.SaveSavedTime(control.SavedTime);
                 control.Dispose();
             }
+            f.Dispose();
             await RefreshDisplayTime();
         }
 

@@ -154,10 +154,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts.ChartDataFatory
 
         public static MeasureDataEntity SelectHelper(MeasureDataEntity oldData, MeasureDataEntity newData)
         {
-            // With C# lifted comparison, if either ChartCase is null the condition is false and
-            // oldData is returned, so a null newData or null code never replaces the old reading;
-            // equal codes prefer newData.
-            if (newData?.ChartCase >= oldData?.ChartCase)
+            // Without an old reading newData is taken. Otherwise, with C# lifted comparison, if
+            // either ChartCase is null the condition is false and oldData is returned, so a null
+            // newData or null code never replaces the old reading; equal codes prefer newData.
+            if (oldData == null || newData?.ChartCase >= oldData.ChartCase)
             {
                 return newData;
             }
