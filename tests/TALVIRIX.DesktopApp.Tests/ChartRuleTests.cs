@@ -99,6 +99,12 @@ namespace TALVIRIX.DesktopApp.Tests
             chart = new ChartDrawingComponentData(config, area);
             Assert.Equal((area.Top, area.Top + 200), (chart.HightChart.AreaDrawChart.Top, chart.HightChart.AreaDrawChart.Bottom));
             Assert.Equal((10d, area.Top + 200), (chart.HightChart.YValueAxis[0].Value, chart.NormalChart.AreaDrawChart.Top));
+
+            // A 20-minute period has a time line every 5 minutes, each at its own time.
+            config.In.ToTime = config.In.FromTime.AddMinutes(20);
+            chart = new ChartDrawingComponentData(config, area);
+            Assert.Equal(new[] { 10, 15, 20, 25 }, chart.XTimeAxis.Select(q => q.Value.Minute));
+            Assert.All(chart.XTimeAxis, q => Assert.InRange(q.From.X - chart.GetLocationXTime(q.Value), -1, 1));
         }
 
         [Fact]

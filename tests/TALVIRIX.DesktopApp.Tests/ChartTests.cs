@@ -333,6 +333,8 @@ namespace TALVIRIX.DesktopApp.Tests
                 // Device 0 reads 10 + minutes before T0: 10..130 over the 2 hours, one reading a column.
                 var report = Add(host, new ChartDrawingControl());
                 var component = Ui.Field<ChartDrawingComponent>(report, "chartDrawingComponent1");
+                // A click before the first load does nothing.
+                Ui.Raise(component, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, component.Width - 902, 100, 0));
                 await report.LoadUI(data);
                 await Until(() => component.ReportData != null, "the report is drawn");
                 var average = data.Readings.Where(q => q.IDDevice == data.Devices[0].ID && q.CreateTime >= ChartHost.T0.AddHours(-2) && q.CreateTime <= ChartHost.T0).Average(q => q.Value);
@@ -354,6 +356,10 @@ namespace TALVIRIX.DesktopApp.Tests
                 Ui.Raise(component, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, component.Width - 902 + 450, 100, 0));
                 Assert.Equal((ChartHost.T0.AddHours(-4), ChartHost.T0.AddHours(-2)), (data.Input.FromTime, data.Input.ToTime));
                 await Until(() => Text(report, "tLabel_hours") == "1", "the zoomed report is drawn");
+                // The three reloads overlap; only the last span's readings make its report.
+                var zoomed = data.Readings.Where(q => q.IDDevice == data.Devices[0].ID && q.CreateTime >= ChartHost.T0.AddHours(-4) && q.CreateTime <= ChartHost.T0.AddHours(-2)).Select(q => q.Value).ToList();
+                await Until(() => component.ReportData.MinValue == zoomed.Min(), "the zoomed report has only its own readings");
+                Assert.Equal((130d, 189d, zoomed.Average()), (component.ReportData.MinValue, component.ReportData.MaxValue, component.ReportData.AverageValue));
 
                 // The print page is white with dark text; the screen stays black.
                 using (var page = await report.ExportPrintPage())

@@ -75,6 +75,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         private Bitmap BitmapChart = null;
 
         /// <summary>
+        /// True while the load that made BitmapChart still draws into it.
+        /// </summary>
+        private bool _drawingChart;
+
+        /// <summary>
         /// One graphic per pixel column of the chart, keyed by x and rebuilt on every DrawChart.
         /// </summary>
         private SortedDictionary<int, Line10Graphic<MeasureDataEntity>> _dictionaryChart =
@@ -148,6 +153,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             _chart = new ChartDrawingComponentData(ViewConfig, AreaDrawChart);
           
             // # graphic
+            BitmapGrid?.Dispose();
             BitmapGrid = new Bitmap(ClientSize.Width, ClientSize.Height);
             // The grid is drawn once per load, so a mouse move only repaints the bitmaps and does
             // not redraw them.
@@ -166,6 +172,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             // Drawn separately from the grid; OnPaint layers it over BitmapGrid. The local keeps
             // this load's bitmap alive across the await: under Mono a Graphics does not hold its
             // image, and a later LoadUI replaces BitmapChart, so the GC could free it mid-draw.
+            // The replaced bitmap is freed here once its load is done, else by that load.
+            if (!_drawingChart) BitmapChart?.Dispose();
+            _drawingChart = true;
             var bitmapChart = BitmapChart = new Bitmap(ClientSize.Width, ClientSize.Height);
             using (var g = Graphics.FromImage(bitmapChart))
             {
@@ -178,6 +187,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 _chart?.HightChart?.DrawSpecialLine(g);
                 GC.KeepAlive(bitmapChart);
             }
+            if (bitmapChart != BitmapChart) bitmapChart.Dispose(); else _drawingChart = false;
 
             this.Invalidate();
         }
@@ -204,15 +214,18 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         #region chart
 
         /// <summary>
-        /// Raised with true before the data load and with false after drawing.
+        /// Raised with true before the data load and with false after drawing. A load that a later
+        /// LoadUI overtakes raises only true, and the later load raises false.
         /// </summary>
         public event EventHandler<bool> LoadingChart;
         public async Task DrawChart(Graphics g)
         {
             LoadingChart?.Invoke(this,true);
             {
-                // Cleared first so columns from a previous load never mix with the new span.
+                // Cleared first, and a load that a later LoadUI overtakes stops after its query,
+                // so columns from a previous load never mix with the new span.
                 _dictionaryChart.Clear();
+                ChartDrawingComponentData chart = _chart;
 
                 DateTime fromTime = ViewConfig.Input.FromTime;
                 DateTime toTime = ViewConfig.Input.ToTime;
@@ -228,6 +241,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                             {
                                 ViewConfig.Input.DeviceConfig.ID
                             });
+                if (chart != _chart) return;
 
                 // Records without CreateTime are dropped. Records that land on the same pixel
                 // column are merged into one graphic, since a column cannot show them all.
@@ -688,6 +702,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             }
 
             #endregion
+
+            pen.Dispose();
+            pen2.Dispose();
+            penascii2.Dispose();
         }
 
         #endregion
@@ -712,6 +730,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 0,
                 current.X,
                 _chart.AreaDrawChart.Bottom);
+            path.Dispose();
         }
 
         #endregion
@@ -725,8 +744,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         {
             base.OnMouseClick(e);
 
-            // The point data is built only when MouseClickChart has subscribers.
-            if (MouseClickChart == null) return;
+            // The point data is built only when MouseClickChart has subscribers and LoadUI has
+            // built _chart.
+            if (MouseClickChart == null || _chart == null) return;
 
             var point = GetPointData(e.Location.X, e);
 
@@ -739,7 +759,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             base.OnMouseDoubleClick(e);
 
             // A double-click also raises MouseClickChart with the same point data.
-            if (MouseClickChart == null) return;
+            if (MouseClickChart == null || _chart == null) return;
 
             var point = GetPointData(e.Location.X, e);
 
@@ -856,6 +876,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             drawFormat.Alignment = Alignment;
             drawFormat.LineAlignment = LineAlignment;
             g.DrawString(text, fontUse, myBrush, point, drawFormat);
+            myBrush.Dispose();
+            drawFormat.Dispose();
         }
 
         /// <summary>
@@ -884,6 +906,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+
+            if (disposing)
+            {
+                BitmapGrid?.Dispose();
+                if (!_drawingChart) BitmapChart?.Dispose();
             }
 
             base.Dispose(disposing);

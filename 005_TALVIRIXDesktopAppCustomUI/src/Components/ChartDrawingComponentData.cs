@@ -135,11 +135,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
                 /* init XTimeAxis */
                 int xCountRange = 12;
-                // Tick step in whole minutes, rounded down to a multiple of 5. For example, 12
-                // hours gives 720 / 12 = 60. A period under 30 minutes gives 0, and the modulo
-                // below then throws DivideByZeroException.
-                int xStep = (Convert.ToInt32((totalTimeMilliseconds.TotalMinutes / xCountRange)) / 5) * 5;
-                var xPixelForStepRange = ((AreaDrawChart.Width * 1.0) / xCountRange);
+                // Tick step in whole minutes, rounded up to a multiple of 5 and at least 5, and
+                // its width in pixels. For example, 12 hours gives 720 / 12 = 60 minutes, 75 px
+                // on 900 px, and 100 minutes gives 10 minutes.
+                int xStep = Math.Max(5, ((Convert.ToInt32((totalTimeMilliseconds.TotalMinutes / xCountRange)) + 4) / 5) * 5);
+                var xPixelForStepRange = TimeSpan.FromMinutes(xStep).TotalMilliseconds / MillisecondsPerPixel;
                 var startTime = config.Input.FromTime;
                 var xStart = AreaDrawChart.X;
                 // Moves the first tick forward to the next minute that is a multiple of xStep. For
@@ -290,6 +290,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             {
                 this.AreaColorfuls.Add(new Colorful(penNormal, null, null));
             }
+
+            // A pen that no band took is never drawn with.
+            foreach (var pen in new[] { penNormal, penAG, penAO }.Except(this.AreaColorfuls.Select(q => q.DrawPen)))
+                pen.Dispose();
         }
     }
 }

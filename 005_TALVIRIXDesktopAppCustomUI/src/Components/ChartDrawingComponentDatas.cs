@@ -107,8 +107,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             var yRange = maxValue - minValue;
 
             // ValuePerPixel is the value range divided by the height. For example, 0..100 over 200
-            // px gives 0.5. Equal min and max values give 0, and GetLocationY then divides by
-            // zero.
+            // px gives 0.5. Equal min and max values give 0, and GetLocationY then puts a value
+            // above them at the top and any other at the bottom.
             this.ValuePerPixel = ((yRange * 1.0) / AreaDrawChart.Height);
             {
                 double yStep = (yRange * 1.0) / yCountRange;
@@ -182,6 +182,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         {
             // Inverts the value scale. For example, a value of 50 on a 0..100 chart that is 200 px
             // high gives Bottom minus 100.
+            if (this.ValuePerPixel == 0) return item > this.MinValue ? this.AreaDrawChart.Top : this.AreaDrawChart.Bottom;
             var yValue = this.AreaDrawChart.Bottom - ((item - this.MinValue)/this.ValuePerPixel);
             return Convert.ToInt32(yValue);
         }
@@ -190,8 +191,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         {
             foreach (var item in this.SpecialValueAxis)
             {
-                // A new Pen is created on every call and is not disposed.
-                g.DrawLine(new Pen(item.Color.Value), item.From, item.To);
+                using (var pen = new Pen(item.Color.Value))
+                    g.DrawLine(pen, item.From, item.To);
             }
         }
     }

@@ -148,9 +148,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.ChartDrawing
                 // The chart area of the base capture is painted over with the background, then
                 // replaced by the chart's own export at the same location.
                 var rec = new Rectangle(this.chartDrawingComponent1.Location, this.chartDrawingComponent1.Size);
-                g.FillRectangle(new SolidBrush(this.BackColor), rec);
-                var chartImage = await this.chartDrawingComponent1.ExportPrintPage();
-                g.DrawImage(chartImage, this.chartDrawingComponent1.Location);
+                using (var brush = new SolidBrush(this.BackColor))
+                    g.FillRectangle(brush, rec);
+                using (var chartImage = await this.chartDrawingComponent1.ExportPrintPage())
+                    g.DrawImage(chartImage, this.chartDrawingComponent1.Location);
             }
             this.SetPrintMode(false);
             return baseImage;
