@@ -26,31 +26,29 @@ namespace TALVIRIX.DesktopApp.CustomUI
             try
             {
 
-                lock (control)
+                // No lock is held around Invoke: a UI thread waiting for it could not run the
+                // pending Invoke, and both threads would hang.
+                if (control?.IsHandleCreated == true && !control.IsDisposed)
                 {
-                    if (control?.IsHandleCreated == true && !control.IsDisposed)
+                    // Invoke blocks the caller until the UI thread has run the action, and any
+                    // exception it throws is rethrown here and logged.
+                    if (control.InvokeRequired)
                     {
-                        // Invoke blocks the caller until the UI thread has run the action, and any
-                        // exception it throws is rethrown here and logged.
-                        if (control.InvokeRequired)
+                        if (control?.IsHandleCreated == true && !control.IsDisposed)
                         {
-                            if (control?.IsHandleCreated == true && !control.IsDisposed)
-                            {
-                                control.Invoke((MethodInvoker)delegate {
-                                    action?.Invoke(control);
-                                });
+                            control.Invoke((MethodInvoker)delegate {
+                                action?.Invoke(control);
+                            });
 
-                            }
                         }
-                        else
-                        {
-                            action?.Invoke(control);
-                        }
-                        // True means the control was live; false means no handle, disposed, or a
-                        // logged exception.
-                        return true;
                     }
-
+                    else
+                    {
+                        action?.Invoke(control);
+                    }
+                    // True means the control was live; false means no handle, disposed, or a
+                    // logged exception.
+                    return true;
                 }
 
             }
@@ -81,17 +79,13 @@ namespace TALVIRIX.DesktopApp.CustomUI
 
                 }
 
-                lock (control)
+                if (control?.IsHandleCreated == true && !control.IsDisposed)
                 {
-                    if (control?.IsHandleCreated == true && !control.IsDisposed)
-                    {
-                        // Only the part of action before its first await runs inside Invoke; later
-                        // faults surface in the returned Task, not in the catch.
-                        var result = control.Invoke(new Func<Task>(() => action.Invoke(control)));
+                    // Only the part of action before its first await runs inside Invoke; later
+                    // faults surface in the returned Task, not in the catch.
+                    var result = control.Invoke(new Func<Task>(() => action.Invoke(control)));
 
-                        return result as Task;
-                    }
-
+                    return result as Task;
                 }
 
             }

@@ -149,6 +149,28 @@ namespace TALVIRIX.DesktopApp.Tests
         }
 
         [Fact]
+        public void ConfigDevice_declining_the_save_keeps_the_edits()
+        {
+            var loader = new Loader();
+            var completes = new List<bool>();
+            Ui.Run(async host =>
+            {
+                var control = new ConfigDeviceControl();
+                host.Controls.Add(control);
+                await control.Init(loader, completes.Add);
+                Ui.Descendants(Open<NumberConfig>(control, "tButtonNotFocus_AG")).OfType<TextBox>().Single().Text = 12.5.ToString();
+                Answer(control, true);
+
+                Ui.AnswerMessageBoxes(host, DialogResult.Cancel);
+                Click(control, "tButtonNotFocus_ok");
+                Assert.Equal(12.5, Sensor(control).AG);
+            });
+
+            Assert.Empty(loader.Saved);
+            Assert.Empty(completes);
+        }
+
+        [Fact]
         public void DetectorFomula_shows_edits_and_reads_back_one_row()
         {
             var id = Guid.NewGuid();
@@ -194,11 +216,16 @@ namespace TALVIRIX.DesktopApp.Tests
             public Task<List<string>> GetCentrals() => Task.FromResult(new List<string> { "1", "2" });
             public Task<List<DeviceConfigEntity>> GetDeviceConfigs() =>
                 Task.FromResult(Enumerable.Range(First + 1, 4).Select(q => new DeviceConfigEntity { Position = q.ToString() }).ToList());
-            public Task<Dictionary<string, List<string>>> GetConnectionDeviceSwitchs() => Task.FromResult(new Dictionary<string, List<string>>
+            public Task Connected = Task.CompletedTask;
+            public async Task<Dictionary<string, List<string>>> GetConnectionDeviceSwitchs()
             {
-                [(First + 1).ToString()] = new List<string> { (First + 3).ToString(), (First + 4).ToString() },
-                [(First + 2).ToString()] = new List<string> { (First + 4).ToString() },
-            });
+                await Connected;
+                return new Dictionary<string, List<string>>
+                {
+                    [(First + 1).ToString()] = new List<string> { (First + 3).ToString(), (First + 4).ToString() },
+                    [(First + 2).ToString()] = new List<string> { (First + 4).ToString() },
+                };
+            }
         }
 
         [Fact]
@@ -228,6 +255,17 @@ namespace TALVIRIX.DesktopApp.Tests
                 Assert.Equal("41,42,43,44", string.Join(",", devices.Controls.Cast<Label>().Select(q => q.Text).OrderBy(q => q)));
                 Ui.Raise(devices.Controls.Cast<Label>().Single(q => q.Text == "42"), "OnClick", EventArgs.Empty);
                 Assert.Equal("44", Highlighted(switchs));
+
+                // A label clicked while the first load still waits for the connections.
+                var connected = new TaskCompletionSource<bool>();
+                config.Connected = connected.Task;
+                var fresh = new PAControl();
+                host.Controls.Add(fresh);
+                var load = fresh.LoadUI(config);
+                Ui.Raise(Ui.Field<TPanel>(fresh, "tPanel_devices").Controls.Cast<Label>().Single(q => q.Text == "41"), "OnClick", EventArgs.Empty);
+                Ui.Raise(Ui.Field<TPanel>(fresh, "tPanel_switchs").Controls.Cast<Label>().Single(q => q.Text == "44"), "OnClick", EventArgs.Empty);
+                connected.SetResult(true);
+                await load;
             });
         }
 

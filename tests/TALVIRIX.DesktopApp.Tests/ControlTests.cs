@@ -8,6 +8,7 @@ using DTO.Enums;
 using DTO.Implements;
 using DTO.Interfaces;
 using DTO.Interfaces.Cabinet;
+using TALVIRIX.DesktopApp.CustomUI;
 using TALVIRIX.DesktopApp.CustomUI.Components;
 using TALVIRIX.DesktopApp.CustomUI.Configs;
 using TALVIRIX.DesktopApp.CustomUI.UserControls.Home;
@@ -117,6 +118,58 @@ namespace TALVIRIX.DesktopApp.Tests
         }
 
         [Fact]
+        public void TSensor_BlinksActivatedAlarms_KeepsAStateSetMeanwhile_AndTheLatestRunStaysCancellable()
+        {
+            Ui.Run(async host =>
+            {
+                var sensor = new SensorConfig { ID = Guid.NewGuid(), Position = "7", AG = 10, AG_Alarm = EnumAlarmState.Activated };
+                var tile = new TSensor();
+                host.Controls.Add(tile);
+                tile.SetData(() => sensor);
+                var ag = Ui.Field<TSensorValue>(tile, "tSensorValue_AG");
+
+                // The alarm is cleared while a blink waits: the blink does not bring it back.
+                var blink = tile.ToggleAlarm();
+                Assert.Equal(EnumAlarmState.Enable, ag.AlarmState);
+                sensor.AG_Alarm = EnumAlarmState.Normal;
+                tile.RefreshDisplayValue();
+                await blink;
+                Assert.Equal(EnumAlarmState.Normal, ag.AlarmState);
+
+                // A run started (after a refresh) while another waits replaces it, and can still be
+                // cancelled once the replaced one has ended. The first one's wait ends while the UI
+                // thread is busy, so it goes on only after the second has started.
+                sensor.AG_Alarm = EnumAlarmState.Activated;
+                tile.RefreshDisplayValue();
+                var first = tile.ToggleAlarm();
+                tile.RefreshDisplayValue();
+                System.Threading.Thread.Sleep(700);
+                var second = tile.ToggleAlarm();
+                await first;
+                Assert.True(tile.CancelToggleAlarm());
+                await second;
+                Assert.Equal(EnumAlarmState.Activated, ag.AlarmState);
+            });
+        }
+
+        [Fact]
+        public void ControlHelper_RunsOnTheUiThreadWhileAWorkerWaitsInInvoke()
+        {
+            Ui.Run(async host =>
+            {
+                var label = new Label();
+                host.Controls.Add(label);
+                var ran = new List<string>();
+                var worker = Task.Run(() => label.InvokeHelper(l => ran.Add("worker")));
+                // The UI thread is kept busy until the worker waits in Invoke for it.
+                System.Threading.Thread.Sleep(500);
+                Assert.True(label.InvokeHelper(l => ran.Add("ui")));
+                Assert.True(await worker);
+                Assert.Equal(new[] { "ui", "worker" }, ran);
+            });
+        }
+
+        [Fact]
         public void MenuControl_RaisesEachActionOnceFromItsButton()
         {
             Ui.Run(async host =>
@@ -130,6 +183,11 @@ namespace TALVIRIX.DesktopApp.Tests
                 Assert.All(buttons, b => Assert.False(string.IsNullOrEmpty(b.ImageKey)));
                 foreach (var button in buttons) Ui.Raise(button, "OnClick", EventArgs.Empty);
                 Assert.Equal(Enum.GetValues(typeof(eMenuControl)).Cast<eMenuControl>().OrderBy(q => q), clicked.OrderBy(q => q));
+                // Each sending-back button raises its own channel's action.
+                clicked.Clear();
+                Ui.Raise(buttons.Single(b => b.Name == "tButtonNotFocus_AOSendingBack"), "OnClick", EventArgs.Empty);
+                Ui.Raise(buttons.Single(b => b.Name == "tButtonNotFocus_AGSendingBack"), "OnClick", EventArgs.Empty);
+                Assert.Equal(new List<eMenuControl> { eMenuControl.AOSendingBack, eMenuControl.AGSendingBack }, clicked);
                 await Task.Yield();
             });
         }

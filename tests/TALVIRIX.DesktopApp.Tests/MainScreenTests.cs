@@ -32,6 +32,7 @@ namespace TALVIRIX.DesktopApp.Tests
             public List<IUpdateCalibMode> CalibUpdates = new List<IUpdateCalibMode>();
             public int Fetches;
             public bool Cabinet1InAlarm = true;
+            public bool NoReadings;
 
             public Task<List<ISensorConfig>> FetchAllSensorSource() => Task.FromResult(Sensors.AsEnumerable().Reverse().ToList());
 
@@ -56,7 +57,7 @@ namespace TALVIRIX.DesktopApp.Tests
                     new MeasureLog { CreateTime = now.AddSeconds(-10), Central = "1", Position = "2", RawValue = "9.0" },
                     new MeasureLog { CreateTime = now, Central = "1", Position = "2", RawValue = "12.5", AG_Alarm = EnumAlarmState.Alarm },
                 };
-                return Task.FromResult<IMeasureDataAndLog>(new MeasureDataAndLog { MeasureDatas = datas, MeasureLogs = logs, NextTimeFetchDataInService = now.AddSeconds(8) });
+                return Task.FromResult<IMeasureDataAndLog>(new MeasureDataAndLog { MeasureDatas = NoReadings ? null : datas, MeasureLogs = logs, NextTimeFetchDataInService = now.AddSeconds(8) });
             }
 
             public Task<bool> UpdateLockControlState(Guid id, EnumLockControlState s1, EnumLockControlState s2)
@@ -127,6 +128,11 @@ namespace TALVIRIX.DesktopApp.Tests
                 Assert.Equal("41", tiles[0].Device.Position);
                 Assert.Equal("25.0", TileText(tiles[0], "tLabel_value"));
                 Assert.Equal(EnumAlarmState.Alarm, Ui.Field<TSensorValue>(tiles[0], "tSensorValue_AO").AlarmState);
+
+                // A fetch that brings logs but no readings keeps the tiles.
+                config.NoReadings = true;
+                Assert.NotNull(await screen.FetchDataAndLogs(false));
+                Assert.Equal("25.0", TileText(tiles[0], "tLabel_value"));
             });
         }
 

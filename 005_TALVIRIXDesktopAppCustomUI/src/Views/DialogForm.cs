@@ -44,9 +44,17 @@ namespace TALVIRIX.DesktopApp.CustomUI.Views
             Show(parent);
         }
 
-        protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
+        protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            // Closing only hides, so the shared instance is never disposed and can be shown again.
+            // Closing the dialog itself only hides it, so the shared instance can be shown again.
+            // Its owner's or the application's closing is not held up: the dialog hides and
+            // leaves its owner, so it is not disposed with it.
+            if (e.CloseReason != CloseReason.UserClosing)
+            {
+                this.Hide();
+                this.Owner = null;
+                return;
+            }
             e.Cancel = true;
             this.Hide();
         }

@@ -12,6 +12,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Views
         /// </summary>
         public frmCallBackMe(Form parent)
         {
+            InitializeComponent();
             WindowState = FormWindowState.Minimized;
             FormParent = parent;
             Icon = parent.Icon;

@@ -72,8 +72,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
             // are rebuilt.
             DrawLines();
 
-            // Removes the designer's sample labels. The casts to TLabel and ToDictionary below
-            // expect only generated labels, each with unique text.
+            // Disposes the labels of a previous load and removes the designer's sample labels. The
+            // casts to TLabel and ToDictionary below expect only generated labels, each with
+            // unique text.
+            foreach (Control label in tPanel_devices.Controls.Cast<Control>().Concat(tPanel_switchs.Controls.Cast<Control>()).ToList())
+                label.Dispose();
             tPanel_devices.Controls.Clear();
             tPanel_switchs.Controls.Clear();
 
@@ -216,7 +219,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
             var froms = new Point[] { new Point(0, hitControl.Location.Y + hitControl.Height / 2) };
             var tos = new List<Point>();
 
-            if (_connectionOnDevices.ContainsKey(name))
+            // The maps are null until the first load has its connection data.
+            if (_connectionOnDevices?.ContainsKey(name) == true)
             {
                 tos = _connectionOnDevices[name]
                     .Select(q => new Point(panel_lines.Width, q))
@@ -225,13 +229,17 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
 
             DrawLines(froms, tos);
 
-            if (_mapFromDeviceControl.ContainsKey(name))
+            if (_mapFromDeviceControl?.ContainsKey(name) == true)
             {
                 SelectedControl(
                     tPanel_switchs.Controls,
                     SwitchBgColorSelected,
                     _mapFromDeviceControl[name].ToArray()
                     );
+            }
+            else
+            {
+                SelectedControl(tPanel_switchs.Controls, SwitchBgColorSelected);
             }
         }
 
@@ -254,7 +262,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
             var tos = new List<Point>();
             var froms = new Point[] { new Point(panel_lines.Width, hitControl.Location.Y + hitControl.Height / 2) };
 
-            if (_connectionOnSwitchs.ContainsKey(name))
+            if (_connectionOnSwitchs?.ContainsKey(name) == true)
             {
                 tos = _connectionOnSwitchs[name]
                     .Select(q => new Point(0, q))
@@ -265,13 +273,17 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
             // to point.
             DrawLines(tos, froms);
 
-            if (_mapToSwitchControl.ContainsKey(name))
+            if (_mapToSwitchControl?.ContainsKey(name) == true)
             {
                 SelectedControl(
                     tPanel_devices.Controls,
                     DeviceBgColorSelected,
                     _mapToSwitchControl[name].ToArray()
                     );
+            }
+            else
+            {
+                SelectedControl(tPanel_devices.Controls, DeviceBgColorSelected);
             }
         }
 

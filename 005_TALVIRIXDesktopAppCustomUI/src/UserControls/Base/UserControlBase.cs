@@ -33,9 +33,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Base
         public virtual Task<Bitmap> ExportPrintPage()
         {
             // Bitmap matches the control size; DrawToBitmap renders the control with its children.
-            var b = new Bitmap(this.Size.Width, this.Size.Height, this.CreateGraphics());
-            var g = Graphics.FromImage(b);
-            this.DrawToBitmap(b, this.ClientRectangle);
+            Bitmap b;
+            using (var graphics = this.CreateGraphics())
+                b = new Bitmap(this.Size.Width, this.Size.Height, graphics);
+            using (var g = Graphics.FromImage(b))
+                this.DrawToBitmap(b, this.ClientRectangle);
             return Task.FromResult(b);
         }
 

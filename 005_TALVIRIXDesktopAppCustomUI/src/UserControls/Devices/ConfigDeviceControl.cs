@@ -382,10 +382,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Devices
                 ConvertHelper.FillValueTo(infoSensor1.Sensor, dbEntity);
                 await _configDeviceModel.SaveDevice(dbEntity);
                 _onComplete?.Invoke(true);
+                // Only after a save; a decline keeps the pending edits for further editing.
+                await ReloadDisplayConfig();
             }
-            // This runs whether or not the save was confirmed. After a decline, the display
-            // therefore shows the loader's data again, not the pending edits.
-            await ReloadDisplayConfig();
         }
 
         private async void tButtonNotFocus_advancedSetting_Click(object sender, EventArgs e)

@@ -43,6 +43,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.DialogControls
                     if (MapControlCalib.TryRemove(d.ID, out var control))
                     {
                         flowLayoutPanel_calib.Controls.Remove(control);
+                        control.Dispose();
                     }
 
                 }
@@ -86,6 +87,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.DialogControls
         /// </summary>
         public void Clear()
         {
+            foreach (var control in MapControlCalib.Values)
+                control.Dispose();
             MapControlCalib.Clear();
             flowLayoutPanel_calib.Controls.Clear();
         }

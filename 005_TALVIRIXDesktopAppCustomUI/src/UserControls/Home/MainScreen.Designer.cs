@@ -278,9 +278,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
             UpdateCalibRequests();
 
             // next time
-            var nextTime = data.NextTimeFetchDataInService;
+            var nextTime = data?.NextTimeFetchDataInService;
             tLabel_timeChart.Text = (nextTime.HasValue ? ClassHelper.TextFormatHelper.FormatDateTime(nextTime.Value, "dd.MM.yyyy\r\nHH:mm:ss") : null) ?? "---";
-            var dontToggleAlarm = data.NextTimeFetchDataInService?.AddSeconds(-1.5)
+            var dontToggleAlarm = data?.NextTimeFetchDataInService?.AddSeconds(-1.5)
                  ?? DateTime.Now.AddSeconds(6.5);
             StopToggleAlarmFromTime(dontToggleAlarm);
 
@@ -385,7 +385,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
         /// <returns></returns>
         public List<ISensorBaseValue> ConvertToDataSensor(List<MeasureDataEntity> measureDatas)
         {
-            var source = measureDatas
+            var source = (measureDatas ?? new List<MeasureDataEntity>())
                 .Select(q => new { q = q, d = GetDeviceByID<ISensorConfig>(q.IDDevice) })
                 .Select(d =>
                 {

@@ -71,12 +71,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
 
         private void tButtonNotFocus_AOSendingBack_Click(object sender, EventArgs e)
         {
-            MenuClick?.Invoke(this, eMenuControl.AGSendingBack);
+            MenuClick?.Invoke(this, eMenuControl.AOSendingBack);
         }
 
         private void tButtonNotFocus_AGSendingBack_Click(object sender, EventArgs e)
         {
-            MenuClick?.Invoke(this, eMenuControl.AOSendingBack);
+            MenuClick?.Invoke(this, eMenuControl.AGSendingBack);
         }
 
         private void tButtonNotFocus_LP1_Click(object sender, EventArgs e)

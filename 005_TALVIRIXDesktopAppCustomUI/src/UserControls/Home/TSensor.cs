@@ -50,7 +50,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
                    var sensor = this.GetSensor?.Invoke();
                    if (sensor != null)
                    {
-                       return await UpdateLockControlState?.Invoke(sensor.ID, s1, s2);
+                       return await (UpdateLockControlState?.Invoke(sensor.ID, s1, s2) ?? Task.FromResult(false));
                    }
 
                    return false;
@@ -149,11 +149,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
         /// </summary>
         public async Task ToggleAlarm()
         {
+            var cancellationTokenSource = new CancellationTokenSource();
             try
             {
                 cancellationTokenToggleAlarm?.Cancel();
 
-                cancellationTokenToggleAlarm = new CancellationTokenSource();
+                cancellationTokenToggleAlarm = cancellationTokenSource;
 
                 var tasks = new List<Task>
                 {
@@ -165,15 +166,17 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
 
                 await Task.WhenAll(tasks);
 
-                cancellationTokenToggleAlarm?.Dispose();
+                cancellationTokenSource.Dispose();
             }
             catch (Exception ex)
             {
                 ex.LogDebugOnly();
             }
 
-            // Null marks that no blink run is active, which CancelToggleAlarm relies on.
-            cancellationTokenToggleAlarm = null;
+            // Null marks that no blink run is active, which CancelToggleAlarm relies on; a newer
+            // run keeps its own source.
+            if (cancellationTokenToggleAlarm == cancellationTokenSource)
+                cancellationTokenToggleAlarm = null;
         }
 
         /// <summary>

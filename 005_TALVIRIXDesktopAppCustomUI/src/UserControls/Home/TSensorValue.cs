@@ -77,6 +77,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
         }
         public double? ConfigValue { get; protected set; }
         public double? Value { get; protected set; }
+        // Counts SetValue calls, so a blink restores its state only when none came meanwhile.
+        private int setValueCount;
 
         /// <summary>
         /// Left and right clicks on either the alarm glyph or the label raise the same two events.
@@ -110,6 +112,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
             double? value, double? configValue = null,
             EnumSwitchingOffType? switchingOffType = null, EnumSwitchingOffControl? switchingOffControl = null)
         {
+            setValueCount++;
             this.Value = value;
             this.ConfigValue = configValue;
             alarmUI1.AlarmType = alarmType;
@@ -189,6 +192,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
             {
                 // Captured before the overwrite so the real state is restored.
                 var oldStatus = AlarmState;
+                var setValueCountBefore = setValueCount;
                 try
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -197,8 +201,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
                 }
                 catch (Exception ex) { LogHelper.LogDebugOnly(ex); }
                 // Outside the try, so cancellation or any other exception is logged at debug level
-                // and the state is still restored.
-                alarmUI1.AlarmState = oldStatus;
+                // and the state is still restored, unless SetValue has set a newer one meanwhile.
+                if (setValueCountBefore == setValueCount)
+                    alarmUI1.AlarmState = oldStatus;
             }
         }
     }
