@@ -194,10 +194,7 @@ namespace TALVIRIX.Tests
             Assert.True(this._store.MeasureDataCache.WriteLockControl(manual.ID, EnumLockControlState.NormalOff, EnumLockControlState.NormalOff));
             Assert.Equal(Codes(Normal, Close, Close), UwLocks(this.Current(manual)));
             // The cleared state is saved as a row of its own.
-            var repository = new MeasureDataRepository();
-            for (var i = 0; i < 50 && (await repository.GetDataByDevice(this._time.AddMinutes(-5), this._time, new List<Guid> { manual.ID })).Count() < 4; i++)
-                await Task.Delay(100);
-            var rows = await repository.GetDataByDevice(this._time.AddMinutes(-5), this._time, new List<Guid> { manual.ID });
+            var rows = await new MeasureDataRepository().GetDataByDevice(this._time.AddMinutes(-5), this._time, new List<Guid> { manual.ID });
             Assert.Equal(Codes(Normal, Close, Close), UwLocks(rows.Last()));
         }
 
