@@ -1,7 +1,7 @@
 namespace TALVIRIX.Reader.InstallManager
 {
     /// <summary>
-    /// Holds only the WCF port number; nothing shown reads it.
+    /// Holds only the WCF port number.
     /// </summary>
     public class ServiceConfig
     {

@@ -131,7 +131,7 @@ namespace TALVIRIX.Reader.InstallManager
         }
         public eState Start()
         {
-            var result = new CommandExecuteHelper().Execute(
+            new CommandExecuteHelper().Execute(
                 QueryStart,
                 out Exception exception
                 );
@@ -148,7 +148,7 @@ namespace TALVIRIX.Reader.InstallManager
 
         public eState Stop()
         {
-            var result = new CommandExecuteHelper().Execute(
+            new CommandExecuteHelper().Execute(
                 QueryStop,
                 out Exception exception
                 );
@@ -168,7 +168,7 @@ namespace TALVIRIX.Reader.InstallManager
             {
                 throw new Exception($"Please stop service {NameService} before delete.");
             }
-            var result = new CommandExecuteHelper().Execute(
+            new CommandExecuteHelper().Execute(
                 QueryUnInstall,
                 out Exception exception
                 );

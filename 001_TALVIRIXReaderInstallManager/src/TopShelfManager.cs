@@ -110,7 +110,7 @@ namespace TALVIRIX.Reader.InstallManager
         public eState Start()
         {
             EnsureExistFileService();
-            var result = new CommandExecuteHelper().Execute(
+            new CommandExecuteHelper().Execute(
                 QueryStart,
                 out Exception exception
                 );
@@ -128,7 +128,7 @@ namespace TALVIRIX.Reader.InstallManager
         {
             EnsureExistFileService();
 
-            var result = new CommandExecuteHelper().Execute(
+            new CommandExecuteHelper().Execute(
                 QueryStop,
                 out Exception exception
                 );
@@ -140,7 +140,7 @@ namespace TALVIRIX.Reader.InstallManager
             // issued first.
             EnsureExistFileService();
 
-            var result = new CommandExecuteHelper().Execute(
+            new CommandExecuteHelper().Execute(
                 QueryUnInstall,
                 out Exception exception
                 );
