@@ -29,6 +29,6 @@ namespace TALVIRIX.Reader.Api
             ServiceProvider = serviceProvider;
         }
 
-        public static IServiceProvider GetSetApiProvider() => ServiceProvider;
+        public static IServiceProvider GetApiProvider() => ServiceProvider;
     }
 }

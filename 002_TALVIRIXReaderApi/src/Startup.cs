@@ -11,7 +11,7 @@ namespace TALVIRIX.Reader.Api
         public void Configuration(IAppBuilder app)
         {
             var httpConfiguration = ConfigureApi();
-            var serviceProvider = ConfigServiceDI.GetSetApiProvider();
+            var serviceProvider = ConfigServiceDI.GetApiProvider();
             httpConfiguration.DependencyResolver = new DefaultDependencyResolver(serviceProvider);
 
             app.UseWebApi(httpConfiguration);

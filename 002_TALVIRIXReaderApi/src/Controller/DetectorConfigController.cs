@@ -20,8 +20,7 @@ namespace TALVIRIX.Reader.Api.Controller
         [Route("DeleteDetector")]
         public async Task<int> Delete(DeleteDetectorRequest request)
         {
-            var result = await _storeManager.DetectorConfigCache.DeleteDetectorAsync(request.Detector);
-            return result;
+            return await _storeManager.DetectorConfigCache.DeleteDetectorAsync(request.Detector);
         }
 
         [HttpPost]

@@ -6,6 +6,7 @@ using System.Web.Http;
 using DatabaseAccess.dbTALVIRIX;
 using DatabaseEntity.dbTALVIRIX;
 using System.Collections.Generic;
+using System.Linq;
 using DTO;
 using ClassHelper;
 
@@ -39,12 +40,11 @@ namespace TALVIRIX.Reader.Api.Controller
         {
             DTO.ServiceLogger.PrintMessage($"NextTime = [{_storeManager.MeasureDataCache.NextTimeFetchDataInService:HH:mm:ss.fff}]");
 
-            var measureLogs = new GetInfoTimeFetchDataInServiceResponse
+            return new GetInfoTimeFetchDataInServiceResponse
             {
                 NextTimeFetchDataInService = _storeManager.MeasureDataCache.NextTimeFetchDataInService,
                 LatestFetchDataInService = _storeManager.MeasureDataCache.LatestFetchDataInService
             };
-            return measureLogs;
         }
 
         [HttpPost]
@@ -157,7 +157,7 @@ namespace TALVIRIX.Reader.Api.Controller
             IEnumerable<MeasureDataEntity> data = await new MeasureDataRepository().GetDataByDevice(from, to, request.IdDevices);
             return new GetMeasureDataReportResponse
             {
-                MeasureDatas = System.Linq.Enumerable.ToList(data),
+                MeasureDatas = data.ToList(),
             };
         }
     }

@@ -19,7 +19,6 @@ namespace TALVIRIX.Reader.Api.Filter
         public override void OnException(HttpActionExecutedContext actionExecutedContext)
         {
             var ex = actionExecutedContext?.Exception?.InnerException ?? actionExecutedContext.Exception;
-            var MessageSys = ex.Message;
             var str = new StringBuilder()
              .AppendLine(ConvertHelper.ToJson(actionExecutedContext.Request.Content))
              .AppendLine(ConvertHelper.ToJson(actionExecutedContext.Request.RequestUri))
@@ -29,7 +28,7 @@ namespace TALVIRIX.Reader.Api.Filter
 
             var response = new ApiException()
             {
-                Message = MessageSys,
+                Message = ex.Message,
             };
             var json = ConvertHelper.ToJson(response);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
