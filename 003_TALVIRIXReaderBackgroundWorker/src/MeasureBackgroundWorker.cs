@@ -51,11 +51,10 @@ namespace TALVIRIX.Reader.BackgroundWorker
 
             int timeUnit = 8;
             int secondFetchHistory = 240;
-            TimeSpan timespanBetweenFetch = TimeSpan.FromSeconds(timeUnit);
             int secondPreview = 0;
             DateTime nextFetch = DateTime.Now;
             var now = nextFetch.AddMilliseconds(-nextFetch.Millisecond);
-            if (now.Second % 8 != 0)
+            if (now.Second % timeUnit != 0)
             {
                 int delay_ms = 8000 - ((now.Second * 1000 + now.Millisecond) % 8000);
                 ServiceLogger.PrintMessage($"Enter to while in second % 8 == 0. at {now} => Delay={delay_ms}s.");
@@ -87,7 +86,7 @@ namespace TALVIRIX.Reader.BackgroundWorker
                         TimeSpan delayRemain = nextFetch - now;
                         if (delayRemain.TotalMilliseconds < 0)
                         {
-                            double delay_s = Math.Ceiling(Math.Abs(delayRemain.TotalSeconds) / 8d) * 8;
+                            double delay_s = Math.Ceiling(Math.Abs(delayRemain.TotalSeconds) / timeUnit) * timeUnit;
                             nextFetch = now.AddSeconds(delay_s);
                             now = DateTime.Now;
                             ServiceLogger.PrintMessage($"---- Last task spent so more time. {delayRemain}");
@@ -103,7 +102,7 @@ namespace TALVIRIX.Reader.BackgroundWorker
                     }
                     _storeManager.MeasureDataCache.NextTimeFetchDataInService = nextFetch;
 
-                    var bList = devicesToFetch.Select(q => new FetchNewDataParam()
+                    var fetchParams = devicesToFetch.Select(q => new FetchNewDataParam()
                     {
                         idDevices = q.CopyID.ToString(),
                         date_time = now.AddSeconds((q.TimeReader ?? 8) * -1)
@@ -112,7 +111,7 @@ namespace TALVIRIX.Reader.BackgroundWorker
                     ServiceLogger.PrintMessage($"- Fetching NewData at {now:HH:mm:ss.fff}.");
 
                     List<MeasureEntity> data_measure_new = await new DatabaseAccess.dbBridge.MeasureRepository()
-                        .FetchNewData(bList);
+                        .FetchNewData(fetchParams);
 
                     ServiceLogger.PrintMessage($"- Fetched NewData success at {now:HH:mm:ss.fff}.");
                     _storeManager.MeasureDataCache.LatestFetchDataInService = now;
@@ -121,7 +120,7 @@ namespace TALVIRIX.Reader.BackgroundWorker
                     {
                         DateTime cDateTime = q.date_time ?? now;
                         DeviceConfigEntity device = devices?.FirstOrDefault(x => x.CopyID == q.idDevice);
-                        var a = new MeasureDataEntity()
+                        return new MeasureDataEntity()
                         {
                             ID = Guid.NewGuid(),
                             Copydate_time = cDateTime,
@@ -146,7 +145,6 @@ namespace TALVIRIX.Reader.BackgroundWorker
                             CreateTime = cDateTime,
                             RawValue = q.Value
                         };
-                        return a;
                     }).ToList();
 
                     ServiceLogger.PrintMessage($"-- Done fill {dataSaved.Count} data");
