@@ -4,7 +4,7 @@ using System;
 namespace TALVIRIX.Reader.Contract.Requests
 {
     /// <summary>
-    /// Declared in the Requests namespace, though it sits under Responses.
+    /// The reply to GetNextTimeFetchDataInServiceRequest.
     /// </summary>
     public class GetNextTimeFetchDataInServiceResponse
     {
