@@ -21,11 +21,11 @@ namespace TALVIRIX.Reader.Hosting
 
         //--------------------------------------------------------------------------------------------------
         public HostingManager(
-            SelfHostApi startupWCF,
+            SelfHostApi startupApi,
             MeasureHosting measureHosting
             )
         {
-            StartupApi = startupWCF;
+            StartupApi = startupApi;
 
             Measured = measureHosting;
         }

@@ -28,8 +28,7 @@ namespace TALVIRIX.Reader.Hosting
                 if (File.Exists(PathFile))
                 {
                     string configJson = File.ReadAllText(PathFile);
-                    ServiceConfig ac = JsonConvert.DeserializeObject<ServiceConfig>(configJson);
-                    return ac;
+                    return JsonConvert.DeserializeObject<ServiceConfig>(configJson);
                 }
             }
             catch (Exception ex)
