@@ -33,13 +33,13 @@ namespace TALVIRIX.Reader.Implements.Services
         {
             ServiceLogger.PrintMessage($"Get DataAndLogs [{request.LogFromTime:HH:mm:ss.fff}] -> [{request.LogToTime:HH:mm:ss.fff}]");
 
-            var rt = StoreManager.MeasureDataCache.GetMeasureDataAndLog(request.LogFromTime, request.LogToTime);
+            var measureDataAndLog = StoreManager.MeasureDataCache.GetMeasureDataAndLog(request.LogFromTime, request.LogToTime);
 
 
             return new GetMeasureDataAndLogsResponse
             {
-                MeasureLogs = rt.MeasureLogs,
-                MeasureDatas = rt.MeasureDatas,
+                MeasureLogs = measureDataAndLog.MeasureLogs,
+                MeasureDatas = measureDataAndLog.MeasureDatas,
                 NextTimeFetchDataInService = StoreManager.MeasureDataCache.NextTimeFetchDataInService
             };
         }
@@ -65,8 +65,8 @@ namespace TALVIRIX.Reader.Implements.Services
             {
                 ServiceLogger.PrintMessage($"Get UpdateLockControlRequest");
 
-                var rt = StoreManager.MeasureDataCache.WriteLockControl(request.IDDevice, request.LockControlState1, request.LockControlState2);
-                return new UpdateLockControlReponse { IsSuccess = rt };
+                var isSuccess = StoreManager.MeasureDataCache.WriteLockControl(request.IDDevice, request.LockControlState1, request.LockControlState2);
+                return new UpdateLockControlReponse { IsSuccess = isSuccess };
             }
             catch (Exception ex)
             {
@@ -81,8 +81,8 @@ namespace TALVIRIX.Reader.Implements.Services
             {
                 ServiceLogger.PrintMessage($"Get PutUpdateCalibModeRequest");
 
-                var rt = StoreManager.MeasureDataCache.UpdateCalibMode(request.IDDevice, request.CalibMode);
-                return new PutUpdateCalibModeRespone { IsSuccess = rt };
+                var isSuccess = StoreManager.MeasureDataCache.UpdateCalibMode(request.IDDevice, request.CalibMode);
+                return new PutUpdateCalibModeRespone { IsSuccess = isSuccess };
             }
             catch (Exception ex)
             {
