@@ -190,8 +190,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 {
                     //new top
                     toTime = Data.TopTime;
-                    var newTop = toTime.Add(-rangeTime);
-                    fromTime = newTop.AddMinutes(-20);
+                    var newBottom = toTime.Add(-rangeTime);
+                    fromTime = newBottom.AddMinutes(-20);
                     LoadedData[0] = fromTime;
                     LoadedData[1] = toTime;
                     GraphicArea.Clear();
@@ -227,16 +227,16 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             if (!comments.HasItem()) return false;
             for (int i = 0; i < comments.Count; i++)
             {
-                var c = comments[i];
+                var comment = comments[i];
                 // The index within this batch is passed on to the factory.
-                var g = Data.CommentFactory.GetLineGraphics(c, Data.DetectorConfig, i);
+                var graphic = Data.CommentFactory.GetLineGraphics(comment, Data.DetectorConfig, i);
 
                 var area = new AreaGraphic
                 {
-                    CommentEntity = c,
-                    FromTime = c.FromTime,
-                    ToTime = c.ToTime,
-                    Items = g.Items,
+                    CommentEntity = comment,
+                    FromTime = comment.FromTime,
+                    ToTime = comment.ToTime,
+                    Items = graphic.Items,
                 };
                 GraphicArea.Add(area);
             }
@@ -248,19 +248,19 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             if (measureDatas.HasItem() == false) return false;
 
             int pos;
-            MeasureDataEntity s;
+            MeasureDataEntity measureData;
             DateTime time;
             for (pos = 0; pos < measureDatas.Count; pos++)
             {
-                s = measureDatas[pos];
+                measureData = measureDatas[pos];
                 // Readings without a CreateTime are skipped. For a time already present, the first
                 // reading stored is kept.
-                if (s.CreateTime != null)
+                if (measureData.CreateTime != null)
                 {
-                    time = s.CreateTime.Value;
+                    time = measureData.CreateTime.Value;
                     if (SortedGraphicLineDesc.ContainsKey(time) == false)
                     {
-                        var data = Data.DataFactory.GetLineGraphics(s, Data.DetectorConfig, pos) as LineGraphic;
+                        var data = Data.DataFactory.GetLineGraphics(measureData, Data.DetectorConfig, pos) as LineGraphic;
                         SortedGraphicLineDesc.Add(time, data);
                     }
                 }
@@ -293,10 +293,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             DateTime time;
             if (MappedTimeAndData.TryGetValue(timeInChart, out time))
             {
-                LineGraphic g;
-                if (SortedGraphicLineDesc.TryGetValue(time, out g))
+                LineGraphic graphic;
+                if (SortedGraphicLineDesc.TryGetValue(time, out graphic))
                 {
-                    var s = g.MeasureData;
+                    var s = graphic.MeasureData;
                     ConvertHelper.FillValueTo(s, sensor);
                 }
             }
@@ -322,12 +322,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         {
             // The header is "from - to - author" in dd.MM.yyyy HH:mm:ss, and the comment text
             // follows on the next line.
-            string[] builder = new string[]{
+            string[] headParts = new string[]{
                 comment.FromTime?.FormatDateTime("dd.MM.yyyy HH:mm:ss"),
                 comment.ToTime?.FormatDateTime("dd.MM.yyyy HH:mm:ss"),
                 comment.CommentBy
             };
-            var head = builder.StringJoin(" - ");
+            var head = headParts.StringJoin(" - ");
             return $"{head}\n{comment.Comment}";
         }
 
@@ -357,7 +357,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             LineGraphic lineDraw;
             DateTime nextTime, timeCheckData, timeNextCheckData;
             AreaGraphic areaGraphic;
-            DateTime getTime;
+            DateTime dataTime;
             while (posY < Size.Height)
             {
                 lineDraw = defaultLine;
@@ -376,7 +376,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                     if (timeNextCheckData < data.Key && data.Key <= timeCheckData)
                     {
                         lineDraw = data.Value;
-                        getTime = data.Key;
+                        dataTime = data.Key;
                         // Among all readings inside one row, the one with the highest ChartCase is
                         // drawn. On ties the newest is kept, and a null ChartCase never wins the
                         // comparison.
@@ -385,7 +385,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                             if (data.Value.MeasureData?.ChartCase > lineDraw.MeasureData?.ChartCase)
                             {
                                 lineDraw = data.Value;
-                                getTime = data.Key;
+                                dataTime = data.Key;
                             }
                             if (datas.MoveNext() == false) break;
                             data = datas.Current;
@@ -394,9 +394,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                         // finds readings only through this map, so it answers only for row times
                         // of a finished draw.
                         if (MappedTimeAndData.ContainsKey(time))
-                            MappedTimeAndData[time] = getTime;
+                            MappedTimeAndData[time] = dataTime;
                         else
-                            MappedTimeAndData.Add(time, getTime);
+                            MappedTimeAndData.Add(time, dataTime);
                     }
                 }
                 #endregion
