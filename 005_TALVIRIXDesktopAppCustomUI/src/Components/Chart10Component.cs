@@ -47,15 +47,15 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             if (ownGraphics)
                 graphicChart = CreateGraphics();
 
-            using (var graphic = new Bitmap(ClientSize.Width, ClientSize.Height))
+            using (var bitmap = new Bitmap(ClientSize.Width, ClientSize.Height))
             {
-                using (var g = Graphics.FromImage(graphic))
+                using (var g = Graphics.FromImage(bitmap))
                 {
                     // Data is drawn first so the grid lines sit on top.
                     DrawData(g);
                     DrawGrid(g);
 
-                    graphicChart.DrawImage(graphic, 0, 0);
+                    graphicChart.DrawImage(bitmap, 0, 0);
                 }
             }
             if (ownGraphics) graphicChart.Dispose();
@@ -86,25 +86,25 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
             // Grid interval in seconds, snapped to 1, 6 or 24 hours once it passes an hour. For
             // example, 2 s per pixel gives 225 s, a line every 112 pixels.
-            var totalGridGetSecond = _config.SecondInAPixel * 15 * 60 / 8;
-            if (totalGridGetSecond / 3600 > 24)
+            var interval = _config.SecondInAPixel * 15 * 60 / 8;
+            if (interval / 3600 > 24)
             {
-                totalGridGetSecond = 1 * 24 * 3600;
+                interval = 1 * 24 * 3600;
             }
-            else if (totalGridGetSecond / 3600 > 6)
+            else if (interval / 3600 > 6)
             {
-                totalGridGetSecond = 6 * 3600;
+                interval = 6 * 3600;
             }
-            else if (totalGridGetSecond / 3600 > 1)
+            else if (interval / 3600 > 1)
             {
-                totalGridGetSecond = 3600;
+                interval = 3600;
             }
             // Offsets the first line to the interval boundary counted from the last 6-hour mark.
             // At 13:10:00 with a 3600 s interval, 4200 % 3600 = 600 s, so the first line is
             // 600/SecondInAPixel pixels down at 13:00:00.
             var hoursStart = time.Hour % 6;
             var secondStart = hoursStart * 3600 + time.Minute * 60 + time.Second;
-            var diffToNearest6Hour = secondStart % totalGridGetSecond;
+            var diffToNearest6Hour = secondStart % interval;
 
             if (diffToNearest6Hour > 0)
             {
@@ -114,7 +114,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 time = time.AddSeconds(-diffToNearest6Hour); //because p1.Y already moved, calculate time one time here
             }
 
-            var grigYPixelInterval = totalGridGetSecond / _config.SecondInAPixel;
+            var grigYPixelInterval = interval / _config.SecondInAPixel;
             while (p1.Y < Size.Height)
             {
                 g.DrawLine(pen, p1, p2);
@@ -124,7 +124,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                     g.DrawString(time.ToString("dd.MM.yyyy HH:mm:ss"), Font, pen.Brush, p1);
                 }
 
-                time = time.AddSeconds(-totalGridGetSecond);
+                time = time.AddSeconds(-interval);
                 p1.Y += grigYPixelInterval;
                 p2.Y = p1.Y;
             }
