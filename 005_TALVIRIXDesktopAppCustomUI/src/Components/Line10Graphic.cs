@@ -16,15 +16,15 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
         public virtual void Draw(Graphics g, int y)
         {
-            foreach(var x in Items)
+            foreach(var item in Items)
             {
                 // A point is a 1x1 fill in the pen colour; a segment runs from FromPoint to
                 // ToPoint on row y.
-                if (x.IsPoint)
-                    using (var brush = new SolidBrush(x.PenDraw.Color))
-                        g.FillRectangle(brush, x.FromPoint, y, 1, 1);
+                if (item.IsPoint)
+                    using (var brush = new SolidBrush(item.PenDraw.Color))
+                        g.FillRectangle(brush, item.FromPoint, y, 1, 1);
                 else
-                    g.DrawLine(x.PenDraw, new Point(x.FromPoint, y), new Point(x.ToPoint, y));
+                    g.DrawLine(item.PenDraw, new Point(item.FromPoint, y), new Point(item.ToPoint, y));
             }
         }
 
