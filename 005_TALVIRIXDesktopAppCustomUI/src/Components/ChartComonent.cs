@@ -123,8 +123,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             // = 100 at 8 s/pixel gives TopTime minus 800 s.
             int secondInY = position.Y * Config.SecondInAPixel;
             DateTime time = Data.TopTime.AddSeconds(-secondInY);
-            AreaGraphic comment = GetComment(time);
-            return comment;
+            return GetComment(time);
         }
 
         public bool IsLoadingData
@@ -296,8 +295,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 LineGraphic graphic;
                 if (SortedGraphicLineDesc.TryGetValue(time, out graphic))
                 {
-                    var s = graphic.MeasureData;
-                    ConvertHelper.FillValueTo(s, sensor);
+                    ConvertHelper.FillValueTo(graphic.MeasureData, sensor);
                 }
             }
             //device
@@ -425,7 +423,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
         private AreaGraphic GetComment(DateTime time)
         {
-            var time1 = GetTimeNext(time, out var timeCheckData, out var timeNextCheckData);
+            GetTimeNext(time, out var timeCheckData, out var timeNextCheckData);
 
             // Point comments (FromTime == ToTime) match when they fall inside this row. Range
             // comments match when the row's upper bound falls within their span.
@@ -438,18 +436,16 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
             // A point comment takes precedence over range comments. Otherwise the first matching
             // area in load order is used.
-            var anorMatch = rangeMatch.FirstOrDefault((q) =>
+            return rangeMatch.FirstOrDefault((q) =>
             {
                 return q.FromTime == q.ToTime;
             }
             ) ?? rangeMatch.FirstOrDefault();
-
-            return anorMatch;
         }
 
         private AreaGraphic GetComment0(DateTime time, bool rebuildComment = false)
         {
-            var time1 = GetTimeNext(time, out var timeCheckData, out
+            GetTimeNext(time, out var timeCheckData, out
             var timeNextCheckData);
 
             var rangeMatch = GraphicArea.Where((q) =>
@@ -465,13 +461,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             }
 
             //check anormal
-            var anorMatch = rangeMatch.FirstOrDefault((q) =>
+            var area = rangeMatch.FirstOrDefault((q) =>
             {
                 return q.FromTime == q.ToTime;
             }
             ) ?? rangeMatch.OrderByDescending(q => q.CommentEntity?.UpdateTime).First();
 
-            var area = anorMatch;
             var comment = area.CommentEntity;
 
             // When set, the texts of all matching comments are merged into one new entity, and the
