@@ -63,8 +63,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
         private IChart10Graphic<MeasureDataEntity> GetCurrentData()
         {
-            var timeGraphic = _config.TopTime;
-            if (MappedTimeAndData.TryGetValue(timeGraphic, out DateTime dataTime))
+            if (MappedTimeAndData.TryGetValue(_config.TopTime, out DateTime dataTime))
             {
                 if (SortedGraphicLineDesc.TryGetValue(dataTime, out var data))
                 {
@@ -151,9 +150,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         {
             if (_config == null) return false;
 
-            var timeNow = DateTime.Now;
             // Times later than the local clock are refused.
-            if (timeInChart > timeNow) return false;
+            if (timeInChart > DateTime.Now) return false;
 
             // An unchanged time is skipped unless forced; Reload forces it.
             if (force == false && _config.TopTime == timeInChart) return false;
