@@ -24,8 +24,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             // Only the size of the rectangle is in the key, so cells of equal size at different
             // positions share one bitmap. defaultColorWhenNoAlarm is not in the key, so the bitmap
             // keeps the colour from the first call for that key.
-            var key = $"{type}_{state}_{switchingOffType}_{switchingOffControl}_{size.Size}";
-            return key;
+            return $"{type}_{state}_{switchingOffType}_{switchingOffControl}_{size.Size}";
         }
 
         private static Bitmap GetBitmapCached(eAlarmType type, EnumAlarmState state, Rectangle size
@@ -83,11 +82,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                     // state, where both are Red.
                     if (!hideBar && color != backgroudColor)
                     {
-                        var areaContentHeight = areaContent.Height;
                         // The bar is a fraction of the content height, centred vertically. With
                         // content height 16 in Alarm state: 0.8*16=12.8 rounds to 13, and the top
                         // is at 2+(16-13)/2=3.
-                        var alarmHeight = Convert.ToInt32(areaContentHeight * GetPercentAlarmHeight(state, type));
+                        var alarmHeight = Convert.ToInt32(areaContent.Height * GetPercentAlarmHeight(state, type));
                         using (var brush = new SolidBrush(color))
                         {
                             var alarmPadding = 2;
