@@ -300,8 +300,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             }
             //device
             var deviceConfig = Data.DeviceConfig;
-            if (deviceConfig == null) { }
-            else
+            if (deviceConfig != null)
                 ConvertHelper.FillValueTo(deviceConfig, sensor);
 
             sensor.Detector = Data.DetectorConfig?.ID;
