@@ -401,10 +401,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                         HightValueY_trungbinh = Math.Min(HightValueY_trungbinh, _chart.NormalChart.AreaDrawChart.Bottom);
                         HightValueY_trungbinh = Math.Max(HightValueY_trungbinh, _chart.NormalChart.AreaDrawChart.Top);
 
-                        Pen penascii = new Pen(ColorConfig.Xanh, 2);
+                        Pen pen_trungbinh = new Pen(ColorConfig.Xanh, 2);
                         // XanhLa đang có width=1, không nổi bật đề diễn đạt thành 1 đường graph "ngang" cho chart
 
-                        items.Add(new LineGraphicItem(HightValueY_trungbinh, HightValueY_trungbinh, penascii));
+                        items.Add(new LineGraphicItem(HightValueY_trungbinh, HightValueY_trungbinh, pen_trungbinh));
                     }
                     break;
 
@@ -416,11 +416,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
                         HightValueY_thap = Math.Min(HightValueY_thap, _chart.NormalChart.AreaDrawChart.Bottom);
                         HightValueY_thap = Math.Max(HightValueY_thap, _chart.NormalChart.AreaDrawChart.Top);
-                        Pen penascii2 = new Pen(ColorConfig.Xanh, 2);
+                        Pen pen_thap = new Pen(ColorConfig.Xanh, 2);
 
                         // From and to are equal. DrawChart joins this item to the previous column
                         // when it counts as a point.
-                        items.Add(new LineGraphicItem(HightValueY_thap, HightValueY_thap, penascii2));
+                        items.Add(new LineGraphicItem(HightValueY_thap, HightValueY_thap, pen_thap));
                     }
                     break;
 
@@ -518,9 +518,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 0,
                 3);
             Pen pen = new Pen(ForeColor);
-            Pen pen2 = new Pen(ForeColor);
+            Pen dashPen = new Pen(ForeColor);
             // 22 px dashes with 8 px gaps for grid lines; pen draws the solid ticks and border.
-            pen2.DashPattern = new float[] { 22, 8 };
+            dashPen.DashPattern = new float[] { 22, 8 };
 
             #region draw border
 
@@ -537,7 +537,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
             #region draw time text
 
-            Pen penascii2 = new Pen(TextTimeColor);
+            Pen timeTextPen = new Pen(TextTimeColor);
             {
                 // write fromtime
                 string fromtimeText =
@@ -558,7 +558,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                                         5,
                                         0);
                 g.DrawLines(
-                    penascii2,
+                    timeTextPen,
                     new[]
                     {
                         fromStartArrow, fromEndArrow,
@@ -586,7 +586,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                                       -5,
                                       0);
                 g.DrawLines(
-                    penascii2,
+                    timeTextPen,
                     new[]
                     {
                         toStartArrow, toEndArrow,
@@ -604,7 +604,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             {
                 // Draw horizontal dotted line
                 g.DrawLine(
-                    pen2,
+                    dashPen,
                     item.From,
                     item.To);
 
@@ -655,7 +655,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 bool isAdjusted = i == _chart.HightChart?.YValueAxis.Count - 1;
 
                 // Draw horizontal dotted line
-                if (isStartOrEnd == false) g.DrawLine(pen2, item.From, item.To);
+                if (isStartOrEnd == false) g.DrawLine(dashPen, item.From, item.To);
 
                 if (item.ShowValue  && !isAdjusted)
                 {
@@ -704,8 +704,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             #endregion
 
             pen.Dispose();
-            pen2.Dispose();
-            penascii2.Dispose();
+            dashPen.Dispose();
+            timeTextPen.Dispose();
         }
 
         #endregion
@@ -722,15 +722,15 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             if (_lastLocation.HasValue == false) return;
 
             Point current = _lastLocation.Value;
-            Pen path = new Pen(ForeColor);
+            Pen pen = new Pen(ForeColor);
 
             g.DrawLine(
-                path,
+                pen,
                 current.X,
                 0,
                 current.X,
                 _chart.AreaDrawChart.Bottom);
-            path.Dispose();
+            pen.Dispose();
         }
 
         #endregion
