@@ -165,8 +165,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
 
             // chart off
             AreaChart_OFF = new LineGraphicItem(
-                (int)(_chart.AreaDrawChart.Height / 3),
-                (int)(_chart.AreaDrawChart.Height / 3 * 2),
+                _chart.AreaDrawChart.Height / 3,
+                _chart.AreaDrawChart.Height / 3 * 2,
                 PenConfig.Off);
 
             // Drawn separately from the grid; OnPaint layers it over BitmapGrid. The local keeps
@@ -376,17 +376,17 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 case EnumChartCase.Cao_TrungThap:
                     // E.g. a 300 px high area gives a 100 px band from the top. Kem uses a fifth
                     // and qs_Kem a tenth.
-                    int LineYsize_Cao = (int)(_chart.AreaDrawChart.Height / 3);
+                    int LineYsize_Cao = _chart.AreaDrawChart.Height / 3;
                     int HightY_Cao = _chart.AreaDrawChart.Top;
                     items.Add(new LineGraphicItem(HightY_Cao, HightY_Cao + LineYsize_Cao, new Pen(ColorConfig.Do)));
                     break;
                 case EnumChartCase.Kem:
-                    int LineYsize_Kem = (int)(_chart.AreaDrawChart.Height / 5);
+                    int LineYsize_Kem = _chart.AreaDrawChart.Height / 5;
                     int HightY_Kem = _chart.AreaDrawChart.Top;
                     items.Add(new LineGraphicItem(HightY_Kem, HightY_Kem + LineYsize_Kem, new Pen(ColorConfig.Xam)));
                     break;
                 case EnumChartCase.qs_Kem:
-                    int LineYsize_nan = (int)(_chart.AreaDrawChart.Height / 10);
+                    int LineYsize_nan = _chart.AreaDrawChart.Height / 10;
                     int HightY_nan = _chart.AreaDrawChart.Top;
                     items.Add(new LineGraphicItem(HightY_nan, HightY_nan + LineYsize_nan, new Pen(ColorConfig.Vang)));
                     break;
@@ -443,7 +443,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 case EnumChartCase.CaoTot:
                     // A band two twentieths high starting nine twentieths down; e.g. height 400
                     // gives top+180..top+220.
-                    int LineYsize_caotot = (int)(_chart.AreaDrawChart.Height / 20);
+                    int LineYsize_caotot = _chart.AreaDrawChart.Height / 20;
                     int HightY_caotot = _chart.AreaDrawChart.Top + LineYsize_caotot * 9;
                     items.Add(
                         new LineGraphicItem(
