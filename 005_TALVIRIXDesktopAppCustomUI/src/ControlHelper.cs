@@ -83,9 +83,7 @@ namespace TALVIRIX.DesktopApp.CustomUI
                 {
                     // Only the part of action before its first await runs inside Invoke; later
                     // faults surface in the returned Task, not in the catch.
-                    var result = control.Invoke(new Func<Task>(() => action.Invoke(control)));
-
-                    return result as Task;
+                    return control.Invoke(new Func<Task>(() => action.Invoke(control))) as Task;
                 }
 
             }

@@ -256,8 +256,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                     // group -> tại location Y, mỗi item vẽ với kích thước giới hạn
                     if (!_dictionaryChart.ContainsKey(pointX))
                     {
-                        Line10Graphic<MeasureDataEntity> line = CreateLineGraphic(item);
-                        _dictionaryChart.Add(pointX, line);
+                        _dictionaryChart.Add(pointX, CreateLineGraphic(item));
                     }
                 }
 
@@ -462,12 +461,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             if (MeasureDataHelper.HasAlarm(item_first.AG_Alarm)) items.Add(AreaAGAO_AG);
             if (MeasureDataHelper.HasAlarm(item_first.AO_Alarm)) items.Add(AreaAGAO_AO);
 
-            Line10Graphic<MeasureDataEntity> line10Graphic = new Line10Graphic<MeasureDataEntity>()
-                                                             {
-                                                                 Items = items,
-                                                                 Data = new List<MeasureDataEntity>() { item_first }
-                                                             };
-            return line10Graphic;
+            return new Line10Graphic<MeasureDataEntity>()
+                   {
+                       Items = items,
+                       Data = new List<MeasureDataEntity>() { item_first }
+                   };
         }
         #endregion
 
@@ -832,13 +830,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             // Time comes from the pixel position, so it is set even where no data exists.
             DateTime timeHovered = _chart.LocationXToTime(pointX);
 
-            var point = new ChartDrawingComponentPointData()
-                        {
-                            TimeHovered = timeHovered,
-                            SensorConfig = sensorConfig,
-                            MouseEvent = e
-                        };
-            return point;
+            return new ChartDrawingComponentPointData()
+                   {
+                       TimeHovered = timeHovered,
+                       SensorConfig = sensorConfig,
+                       MouseEvent = e
+                   };
         }
 
         /// <summary>
@@ -871,7 +868,6 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             Color pencolor = color ?? ForeColor;
             SolidBrush myBrush = new SolidBrush(pencolor);
             StringFormat drawFormat = new StringFormat();
-            SizeF stringSize = g.MeasureString(text, fontUse);
 
             drawFormat.Alignment = Alignment;
             drawFormat.LineAlignment = LineAlignment;

@@ -86,8 +86,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             // pixel early.
             var timeSpan = time - this.config.Input.FromTime;
             var xTimeAbsolute = timeSpan.TotalMilliseconds / MillisecondsPerPixel;
-            var xTimeLocation = AreaDrawChart.X + Convert.ToInt32(Math.Floor(xTimeAbsolute));
-            return xTimeLocation;
+            return AreaDrawChart.X + Convert.ToInt32(Math.Floor(xTimeAbsolute));
         }
 
         /// <summary>
@@ -98,8 +97,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
             var xTimeAbsolute = x - this.AreaDrawChart.X;
             // Inverse of GetLocationXTime, up to the pixel rounding. For example, x =
             // AreaDrawChart.X + 10 with 60000 ms per pixel gives FromTime plus 10 minutes.
-            var time = this.config.Input.FromTime.AddMilliseconds(xTimeAbsolute * this.MillisecondsPerPixel);
-            return time;
+            return this.config.Input.FromTime.AddMilliseconds(xTimeAbsolute * this.MillisecondsPerPixel);
         }
 
         /// <summary>
@@ -166,7 +164,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                         var isShowValue = q % 2 == 0;
                         var value = startTime.Add(TimeSpan.FromMinutes(q * xStep));
                         var text = value.ToString("dd-HH:mm");
-                        PointValue<DateTime> item = new PointValue<DateTime>
+                        return new PointValue<DateTime>
                         {
                             Value = value,
                             Text = text,
@@ -174,7 +172,6 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                             To = new Point(left, AreaDrawChart.Bottom),
                             ShowValue = isShowValue
                         };
-                        return item;
                     }
                 }).Where(q => q != null).ToList();
             }

@@ -124,7 +124,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                         var value = maxValue - (q * yStep);
                         string text = string.Format("{0:" + textFormat + "}", value);
                         var top = Convert.ToInt32(AreaDrawChart.Y + (q * yStepPixel));
-                        PointValue<double> item = new PointValue<double>
+                        return new PointValue<double>
                         {
                             Value = value,
                             From = new Point(AreaDrawChart.X, top),
@@ -132,7 +132,6 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                             ShowValue = isShowValue,
                             Text = text
                         };
-                        return item;
                     }).ToList();
             }
 
@@ -161,7 +160,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 // ColorConfig.Vang.
                 var color = i == 0 ? ColorConfig.Do : ColorConfig.Vang;
 
-                var item = new PointValue<double>
+                this.SpecialValueAxis.Add(new PointValue<double>
                 {
                     Value = agaoValue.Value,
                     From = new Point(AreaDrawChart.X, locationY),
@@ -169,9 +168,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                     ShowValue = false,
                     Text = null,
                     Color = color,
-                };
-
-                this.SpecialValueAxis.Add(item);
+                });
             }
         }
 

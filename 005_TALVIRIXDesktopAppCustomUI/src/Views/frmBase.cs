@@ -74,8 +74,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Views
             // The hidden form comes back through a minimized frmCallBackMe in the taskbar, whose
             // activation shows this form again.
             Hide();
-            var newfrm = new frmCallBackMe(this);
-            newfrm.Show();
+            new frmCallBackMe(this).Show();
         }
 
 
