@@ -121,10 +121,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 // MillisecondsPerPixel is ToTime minus FromTime divided by the width. For example,
                 // 12 hours over 720 px gives 60000 ms per pixel. A zero width gives an infinite or
                 // NaN scale.
-                var totalTimeMilliseconds = config.Input.ToTime - config.Input.FromTime;
+                var totalTime = config.Input.ToTime - config.Input.FromTime;
                 /* Xác định được đơn vị pixel tương ứng bao nhiêu milliseconds
                  */
-                this.MillisecondsPerPixel = (totalTimeMilliseconds.TotalMilliseconds / AreaDrawChart.Width);
+                this.MillisecondsPerPixel = (totalTime.TotalMilliseconds / AreaDrawChart.Width);
 
                 if (this.MillisecondsPerPixel % 8 != 0)
                 {
@@ -136,7 +136,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                 // Tick step in whole minutes, rounded up to a multiple of 5 and at least 5, and
                 // its width in pixels. For example, 12 hours gives 720 / 12 = 60 minutes, 75 px
                 // on 900 px, and 100 minutes gives 10 minutes.
-                int xStep = Math.Max(5, ((Convert.ToInt32((totalTimeMilliseconds.TotalMinutes / xCountRange)) + 4) / 5) * 5);
+                int xStep = Math.Max(5, ((Convert.ToInt32((totalTime.TotalMinutes / xCountRange)) + 4) / 5) * 5);
                 var xPixelForStepRange = TimeSpan.FromMinutes(xStep).TotalMilliseconds / MillisecondsPerPixel;
                 var startTime = config.Input.FromTime;
                 var xStart = AreaDrawChart.X;
@@ -197,9 +197,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
                         // Compare2Chart gives the top third of the height to the high chart and
                         // the rest to the normal chart below it. The high chart labels odd indexes
                         // only.
-                        var AreaDrawHightChart = (int)((AreaDrawChart.Height * 1.0) / 3);
-                        Rectangle rectAreaDrawHightChart = new Rectangle(AreaDrawChart.X, AreaDrawChart.Y, AreaDrawChart.Width, AreaDrawHightChart);
-                        Rectangle rectAreaDrawNormalChart = new Rectangle(AreaDrawChart.X, AreaDrawChart.Y + AreaDrawHightChart, AreaDrawChart.Width, AreaDrawChart.Height - AreaDrawHightChart);
+                        var hightChartHeight = (int)((AreaDrawChart.Height * 1.0) / 3);
+                        Rectangle rectAreaDrawHightChart = new Rectangle(AreaDrawChart.X, AreaDrawChart.Y, AreaDrawChart.Width, hightChartHeight);
+                        Rectangle rectAreaDrawNormalChart = new Rectangle(AreaDrawChart.X, AreaDrawChart.Y + hightChartHeight, AreaDrawChart.Width, AreaDrawChart.Height - hightChartHeight);
                         HightChart = new AreaChartConfig(rectAreaDrawHightChart, 5,
                             (int)config.Input.DetectorConfig.MinHightChart,
                             (int)config.Input.DetectorConfig.MaxHightChart,

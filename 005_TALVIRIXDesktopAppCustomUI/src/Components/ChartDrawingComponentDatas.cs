@@ -173,14 +173,14 @@ namespace TALVIRIX.DesktopApp.CustomUI.Components
         }
 
         /// <summary>
-        /// Get vị trí y trên khu vực vẽ dựa vào item
+        /// Get vị trí y trên khu vực vẽ dựa vào value
         /// </summary>
-        public int GetLocationY(double item)
+        public int GetLocationY(double value)
         {
             // Inverts the value scale. For example, a value of 50 on a 0..100 chart that is 200 px
             // high gives Bottom minus 100.
-            if (this.ValuePerPixel == 0) return item > this.MinValue ? this.AreaDrawChart.Top : this.AreaDrawChart.Bottom;
-            var yValue = this.AreaDrawChart.Bottom - ((item - this.MinValue)/this.ValuePerPixel);
+            if (this.ValuePerPixel == 0) return value > this.MinValue ? this.AreaDrawChart.Top : this.AreaDrawChart.Bottom;
+            var yValue = this.AreaDrawChart.Bottom - ((value - this.MinValue)/this.ValuePerPixel);
             return Convert.ToInt32(yValue);
         }
 

@@ -23,8 +23,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.Views
             //get aplication version
             string appver = System.Reflection.Assembly.GetEntryAssembly().GetName().Version.ToString();
 
-            var isRunAsAdmin = ClassHelper.ApplicationHelper.IsRunAsAdministrator() ? "- Run as Admin" : "";
-            this.Text = $"{this.Text} - v{appver} {isRunAsAdmin}";
+            var runAsAdminText = ClassHelper.ApplicationHelper.IsRunAsAdministrator() ? "- Run as Admin" : "";
+            this.Text = $"{this.Text} - v{appver} {runAsAdminText}";
 
 
         }
