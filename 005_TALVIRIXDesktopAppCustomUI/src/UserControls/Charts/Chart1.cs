@@ -381,7 +381,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
         {
             return chartComponent1.Data.TopTime;
         }
-        private CommentMeasureDataEntity ConvertToICommentMeasureDataEntity(CommentChartModel commentModel)
+        private CommentMeasureDataEntity ConvertToCommentMeasureDataEntity(CommentChartModel commentModel)
         {
             var comment = new CommentMeasureDataEntity()
             {
@@ -400,7 +400,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
 
         public async Task<bool> SaveComment(CommentChartModel commentModel)
         {
-            var comment = ConvertToICommentMeasureDataEntity(commentModel);
+            var comment = ConvertToCommentMeasureDataEntity(commentModel);
             // Success means the callback reported more than zero saved rows.
             bool isSuccess = await (_saveComment?.Invoke([comment])) > 0;
             // The chart is reloaded before the message box so the result is already drawn.
