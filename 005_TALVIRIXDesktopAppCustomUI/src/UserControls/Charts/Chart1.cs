@@ -383,7 +383,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
         }
         private CommentMeasureDataEntity ConvertToCommentMeasureDataEntity(CommentChartModel commentModel)
         {
-            var comment = new CommentMeasureDataEntity()
+            return new CommentMeasureDataEntity()
             {
                 ID = Guid.NewGuid(),
                 FromTime = commentModel.DateTime1 > commentModel.DateTime2 ? commentModel.DateTime2 : commentModel.DateTime1,
@@ -395,7 +395,6 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
                 IDDevice = chartComponent1.Data.DeviceConfig?.ID,
                 UpdateTime = DateTime.Now
             };
-            return comment;
         }
 
         public async Task<bool> SaveComment(CommentChartModel commentModel)
@@ -405,8 +404,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
             bool isSuccess = await (_saveComment?.Invoke([comment])) > 0;
             // The chart is reloaded before the message box so the result is already drawn.
             await chartComponent1.Reload();
-            string msg = isSuccess ? "Thành công" : "Thất bại";
-            DialogHelper.Info(msg);
+            DialogHelper.Info(isSuccess ? "Thành công" : "Thất bại");
 
             return isSuccess;
         }
