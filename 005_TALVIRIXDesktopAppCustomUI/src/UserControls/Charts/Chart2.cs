@@ -36,19 +36,19 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
 
             var sensors = ViewConfig.SelectedDevices.Select(q =>
             {
-                var s = new SensorConfig();
-                ConvertHelper.FillValueTo(q, s, null, null);
+                var sensor = new SensorConfig();
+                ConvertHelper.FillValueTo(q, sensor, null, null);
 
-                var rs = e?.CurrentData?.Data?
+                var reading = e?.CurrentData?.Data?
                          .FirstOrDefault(x => x?.IDDevice == q.ID);
 
-                if (rs == null)
-                    return s;
+                if (reading == null)
+                    return sensor;
 
                 // Reading values are copied after the device fields, so they override any field
                 // both share.
-                ConvertHelper.FillValueTo(rs, s, null, null);
-                return s;
+                ConvertHelper.FillValueTo(reading, sensor, null, null);
+                return sensor;
             }).ToList();
 
             // Needs at least two selected devices, or this throws when the lambda runs. Any

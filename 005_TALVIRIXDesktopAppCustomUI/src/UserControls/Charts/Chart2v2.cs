@@ -42,16 +42,16 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
 
             List<SensorConfig> sensors = ViewConfig.SelectedDevices.Select(q =>
             {
-                SensorConfig c = new SensorConfig();
+                SensorConfig sensor = new SensorConfig();
                 // Configuration is filled first so a matching reading can overwrite it; a device
                 // with no reading keeps only its configuration.
-                q.FillValueTo(c);
+                q.FillValueTo(sensor);
 
-                var d = e?.CurrentData?.Data?.FirstOrDefault(x => x?.IDDevice == q.ID);
-                if (d != null)
-                    d.FillValueTo(c);
+                var reading = e?.CurrentData?.Data?.FirstOrDefault(x => x?.IDDevice == q.ID);
+                if (reading != null)
+                    reading.FillValueTo(sensor);
 
-                return c;
+                return sensor;
             }).ToList();
 
 
