@@ -65,11 +65,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
         {
         }
 
-        public async Task LoadUI(IChartDetailConfig config, UserControls.LocalPreview.ILPViewEvent viewEvent, IChartSavedTime _chartSavedTime)
+        public async Task LoadUI(IChartDetailConfig config, UserControls.LocalPreview.ILPViewEvent viewEvent, IChartSavedTime chartSavedTime)
         {
             ViewConfig = config;
             ViewEvent = viewEvent;
-            this._chartSavedTime = _chartSavedTime;
+            this._chartSavedTime = chartSavedTime;
             // Starts in live mode before the chart loads.
             SetModeOnline(true);
 

@@ -112,11 +112,11 @@ public class Chart4v2 : ChartLayoutBase, IChartLayoutBaseLoadUI
 		}
 	}
 
-	public async Task LoadUI(IChartDetailConfig config, ILPViewEvent viewEvent, IChartSavedTime _chartSavedTime)
+	public async Task LoadUI(IChartDetailConfig config, ILPViewEvent viewEvent, IChartSavedTime chartSavedTime)
 	{
 		this.ViewConfig = config;
 		this.ViewEvent = viewEvent;
-		this._chartSavedTime = _chartSavedTime;
+		this._chartSavedTime = chartSavedTime;
 		// Every load starts online; a later archive move turns it offline.
 		base.SetModeOnline(true);
 		await this.multiChart1.LoadUI(this.ViewConfig, this.ViewEvent);
