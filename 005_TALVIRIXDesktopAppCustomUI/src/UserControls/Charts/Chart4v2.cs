@@ -86,13 +86,12 @@ public class Chart4v2 : ChartLayoutBase, IChartLayoutBaseLoadUI
 		{
 			SensorConfig config = new SensorConfig();
 			ConvertHelper.FillValueTo<SensorConfig>(q, config, null, null);
-			MoveChart10Data<MeasureDataEntity> chart10Data = e;
 			// Any missing link from the event to the matching reading leaves the tile with device
 			// settings only.
-			if (chart10Data == null) {
+			if (e == null) {
 				return config;
 			}
-			IChart10Graphic<MeasureDataEntity> currentData = chart10Data.CurrentData;
+			IChart10Graphic<MeasureDataEntity> currentData = e.CurrentData;
 			if (currentData == null) {
 				return config;
 			}
