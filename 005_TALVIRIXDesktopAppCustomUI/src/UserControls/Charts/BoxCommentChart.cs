@@ -18,11 +18,11 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts
         {
             InitializeComponent();
         }
-        public async Task LoadUI(ICommentChartSetting commentChartSetting, CommentChartModel commentChart)
+        public async Task LoadUI(ICommentChartSetting commentChartSetting, CommentChartModel commentChartModel)
         {
             _commentChartSetting = commentChartSetting;
             // A null model is replaced so that later handlers can always dereference CommentModel.
-            CommentModel = commentChart ?? new CommentChartModel();
+            CommentModel = commentChartModel ?? new CommentChartModel();
             await RefreshValue();
         }
 
