@@ -15,10 +15,10 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts.ChartDataFatory
         {
             // The segment always spans 0 to 100. When GetValue is unset, the value passed is null,
             // so the result is Empty unless the chart state returns first.
-            LineGraphicItem LineGraphicItem = GetGraphicItem(0, 100, measureDataEntity, GetValue?.Invoke(measureDataEntity), detectorConfig);
+            LineGraphicItem item = GetGraphicItem(0, 100, measureDataEntity, GetValue?.Invoke(measureDataEntity), detectorConfig);
             return new LineGraphic
             {
-                Items = new System.Collections.Generic.List<LineGraphicItem> { LineGraphicItem }
+                Items = new System.Collections.Generic.List<LineGraphicItem> { item }
             };
         }
         public System.Func<MeasureDataEntity, double?> GetValue { get; set; }
