@@ -148,8 +148,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Charts.ChartDataFatory
             double abs_percent = chart_width / abs;
             double value_percent = (value - min_dectector_config) * abs_percent;
             // Rounding up keeps any value above the minimum at least one pixel wide.
-            var value_width = Convert.ToInt32(Math.Ceiling(value_percent));
-            return value_width;
+            return Convert.ToInt32(Math.Ceiling(value_percent));
         }
 
         public static MeasureDataEntity SelectHelper(MeasureDataEntity oldData, MeasureDataEntity newData)
