@@ -44,9 +44,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.ChartDrawing
                 // span is only recentred, so zooming stops shrinking below 4 h. Example: an 8 h
                 // window clicked at 12:00 becomes 10:00–14:00.
                 TimeSpan spanSave = this.ViewConfig.Input.ToTime - this.ViewConfig.Input.FromTime;
-                int deviceChart = spanSave.TotalHours >= 4 ? 2 : 1;
-                this.ViewConfig.Input.ToTime = e.TimeHovered.AddHours((spanSave.TotalHours / 2) / deviceChart);
-                this.ViewConfig.Input.FromTime = this.ViewConfig.Input.ToTime.AddHours(-1 * spanSave.TotalHours / (deviceChart));
+                int divisor = spanSave.TotalHours >= 4 ? 2 : 1;
+                this.ViewConfig.Input.ToTime = e.TimeHovered.AddHours((spanSave.TotalHours / 2) / divisor);
+                this.ViewConfig.Input.FromTime = this.ViewConfig.Input.ToTime.AddHours(-1 * spanSave.TotalHours / (divisor));
                 this.Refresh();
             }
         }
