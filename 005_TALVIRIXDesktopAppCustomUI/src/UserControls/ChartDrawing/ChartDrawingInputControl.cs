@@ -23,14 +23,14 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.ChartDrawing
             base.Refresh();
             // Days are floored but hours are rounded by "#,0". A 36.5 h span shows 1 day and 37
             // hours.
-            TimeSpan totalDays = ChartDrawingConfig.ToTime - ChartDrawingConfig.FromTime;
+            TimeSpan span = ChartDrawingConfig.ToTime - ChartDrawingConfig.FromTime;
 
             tLabel_device.Text = ChartDrawingConfig.DeviceConfig?.Position ?? "---";
             // Each label's Tag holds the format string with a {0} slot.
             tLabel_fromTime.Text = string.Format(tLabel_fromTime.Tag.ToString(), TextFormatHelper.FormatDateTime(ChartDrawingConfig.FromTime, "dd.MM.yyyy HH:mm:ss"));
             tLabel_toTime.Text = string.Format(tLabel_toTime.Tag.ToString(), TextFormatHelper.FormatDateTime(ChartDrawingConfig.ToTime, "dd.MM.yyyy HH:mm:ss"));
-            tLabel_totalDays.Text = string.Format(tLabel_totalDays.Tag.ToString(), Math.Floor(totalDays.TotalDays).ToString("#,0"));
-            tLabel_totalHours.Text = string.Format(tLabel_totalHours.Tag.ToString(), totalDays.TotalHours.ToString("#,0"));
+            tLabel_totalDays.Text = string.Format(tLabel_totalDays.Tag.ToString(), Math.Floor(span.TotalDays).ToString("#,0"));
+            tLabel_totalHours.Text = string.Format(tLabel_totalHours.Tag.ToString(), span.TotalHours.ToString("#,0"));
 
             // Setting a picker's Value raises ValueChanged only when it differs, which writes back
             // and calls Refresh again. The second pass finds equal values, so the loop stops.
