@@ -69,8 +69,8 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.ChartDrawing
             this.BackColor = colorBack;
 
             this.chartDrawingComponent1.BackColor = colorBack;
-            this.chartDrawingComponent1.ForeColor = colorText; Color color = _printMode ? Color.Blue : Color.Yellow;
-            this.chartDrawingComponent1.TextTimeColor = color;
+            this.chartDrawingComponent1.ForeColor = colorText;
+            this.chartDrawingComponent1.TextTimeColor = _printMode ? Color.Blue : Color.Yellow;
             this.tPanel_compress.Visible = !_printMode;
         }
 
