@@ -110,14 +110,14 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
 
             // Built from the switch panel: label text maps to the label's centre Y, used as line
             // end points. The values are stored once, so a later resize does not update them.
-            Dictionary<string, int> mapControl_devices = tPanel_switchs.Controls
+            Dictionary<string, int> mapControl_switchs = tPanel_switchs.Controls
                 .Cast<TLabel>()
                 .ToDictionary(q => q.Text, q => q.Location.Y + (q.Height / 2))
                 ;
 
             _connectionOnDevices = connectionDeviceSwitchs.ToDictionary(
                 q => q.Key,
-                q => q.Value.Select(x => mapControl_devices[x]).ToList()
+                q => q.Value.Select(x => mapControl_switchs[x]).ToList()
                 );
 
             _mapFromDeviceControl = connectionDeviceSwitchs.ToDictionary(
@@ -126,7 +126,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
                 );
 
             // Built from the device panel, giving the device-side Y values for the reverse map.
-            Dictionary<string, int> mapControl_switchs = tPanel_devices.Controls
+            Dictionary<string, int> mapControl_devices = tPanel_devices.Controls
                 .Cast<TLabel>()
                 .ToDictionary(q => q.Text, q => q.Location.Y + (q.Height / 2))
                 ;
@@ -151,7 +151,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
                     if (!_connectionOnSwitchs.ContainsKey(switchPosition))
                         _connectionOnSwitchs.Add(switchPosition, new List<int>());
 
-                    int y = mapControl_switchs[devicePosition.Key];
+                    int y = mapControl_devices[devicePosition.Key];
 
                     if (!_connectionOnSwitchs[switchPosition].Contains(y))
                     {
