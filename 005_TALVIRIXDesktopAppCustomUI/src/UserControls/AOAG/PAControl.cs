@@ -192,18 +192,18 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.AOAG
         {
             TLabel selectedControl = null;
 
-            Color bg_default = bg_color_selected[0];
-            Color fore_default = bg_color_selected[1];
+            Color bg_selected = bg_color_selected[0];
+            Color fore_selected = bg_color_selected[1];
 
-            foreach (TLabel foreControl in controls)
+            foreach (TLabel label in controls)
             {
-                bool selected = names.Contains(foreControl.Text);
+                bool selected = names.Contains(label.Text);
 
-                foreControl.BackColor = selected ? bg_default : Color.White;
-                foreControl.ForeColor = selected ? fore_default : Color.Black;
+                label.BackColor = selected ? bg_selected : Color.White;
+                label.ForeColor = selected ? fore_selected : Color.Black;
 
                 if (selected)
-                    selectedControl = foreControl;
+                    selectedControl = label;
             }
 
             return selectedControl;
