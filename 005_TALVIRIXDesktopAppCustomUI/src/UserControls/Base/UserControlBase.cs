@@ -33,12 +33,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Base
         public virtual Task<Bitmap> ExportPrintPage()
         {
             // Bitmap matches the control size; DrawToBitmap renders the control with its children.
-            Bitmap b;
+            Bitmap bitmap;
             using (var graphics = this.CreateGraphics())
-                b = new Bitmap(this.Size.Width, this.Size.Height, graphics);
-            using (var g = Graphics.FromImage(b))
-                this.DrawToBitmap(b, this.ClientRectangle);
-            return Task.FromResult(b);
+                bitmap = new Bitmap(this.Size.Width, this.Size.Height, graphics);
+            using (var g = Graphics.FromImage(bitmap))
+                this.DrawToBitmap(bitmap, this.ClientRectangle);
+            return Task.FromResult(bitmap);
         }
 
         protected override CreateParams CreateParams
