@@ -38,9 +38,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.DialogControls
             //xóa đi thiết bị đã dừng calib
             if (CheckingObjectHelper.HasItem(newDeviceCalibRequested))
             {
-                foreach (var d in newDeviceCalibRequested)
+                foreach (var device in newDeviceCalibRequested)
                 {
-                    if (MapControlCalib.TryRemove(d.ID, out var control))
+                    if (MapControlCalib.TryRemove(device.ID, out var control))
                     {
                         flowLayoutPanel_calib.Controls.Remove(control);
                         control.Dispose();
