@@ -106,7 +106,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Devices
         /// </summary>
         private void ShowConfig<T>(T control, Action<ISensorConfig, T> onSave) where T : Control
         {
-            var c = new ConfigModel()
+            var model = new ConfigModel()
             {
                 Control = control,
                 Response = async (ok) =>
@@ -125,7 +125,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Devices
                     HideModal();
                 }
             };
-            ConfigBase.Value.SetControl(c);
+            ConfigBase.Value.SetControl(model);
             ShowModal(ConfigBase.Value);
         }
 
@@ -260,9 +260,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Devices
         private async void tButtonNotFocus_outputAlarm_Click(object sender, EventArgs e)
         {
             var dataSaved = DeviceHelper.FromOutputsAlarm(infoSensor1.Sensor.OutputsAlarms);
-            var numberCentral = await _configDeviceModel.GetCentralNames();
+            var centralNames = await _configDeviceModel.GetCentralNames();
 
-            var items = numberCentral.Select((centralName, index) =>
+            var items = centralNames.Select((centralName, index) =>
             {
                 // The sensor's own central is left out of the alarm output tabs. The null it
                 // returns here is filtered out below.
