@@ -78,14 +78,12 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
 
         public ICabinetControl GetCabinetSelected()
         {
-            var selected = cabinetControl1.GetSelected();
-            return selected;
+            return cabinetControl1.GetSelected();
         }
 
         public bool SetCabinetSelected(string central)
         {
-            var success = cabinetControl1.SetSelected(central);
-            return success;
+            return cabinetControl1.SetSelected(central);
         }
 
         /// <summary>
@@ -147,11 +145,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
         /// <returns></returns>
         ISensorConfig GetSensorBaseInfomation(int copyIndex)
         {
-            var source =
-                (SelectedSensors?.Count() > copyIndex)
+            return (SelectedSensors?.Count() > copyIndex)
                 ? SelectedSensors.ElementAt(copyIndex)
                 : new SensorConfig { };
-            return source;
         }
 
         void BindEventSensorControls()
@@ -311,7 +307,6 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
             _toopTipHover = new ToopTipHover();
             this.Controls.Add(_toopTipHover);
             var start = this.PointToScreen(new Point(0, 0));
-            var end = start + this.Size;
 
             _toopTipHover.Location = start;
 
@@ -337,8 +332,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
                 var sensor = sender as TSensor;
                 if (sensor != null)
                 {
-                    var s = sensor.GetSensor();
-                    var thisDevice = this.GetDeviceByID<ISensorConfig>(s.ID);
+                    var thisDevice = this.GetDeviceByID<ISensorConfig>(sensor.GetSensor().ID);
                     _toopTipHover.SetSensor(thisDevice);
                 }
             }
@@ -462,8 +456,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
                    .Select(g => g.Key)
                    .ToList();
             cabinetControl1.SetAlarming(centralHasAlarm);
-            var isAuto = IsModeAutoAGAO;
-            if (isAuto && centralHasAlarm.HasItem())
+            if (IsModeAutoAGAO && centralHasAlarm.HasItem())
             {
                 // hop dang hien thi khong co canhr bao
                 var selected = cabinetControl1.GetSelected().Name;
