@@ -171,7 +171,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
         {
             TSensor baseControl = new TSensor { Width = panel_sensors.Width / 10, Height = panel_sensors.Height / 4 };
             var controls = Enumerable.Range(0, 40)
-                .Select((sensor, i) =>
+                .Select((_, i) =>
                 {
                     var control = new TSensor();
 
@@ -380,34 +380,34 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
         public List<ISensorBaseValue> ConvertToDataSensor(List<MeasureDataEntity> measureDatas)
         {
             var source = (measureDatas ?? new List<MeasureDataEntity>())
-                .Select(q => new { q = q, d = GetDeviceByID<ISensorConfig>(q.IDDevice) })
-                .Select(d =>
+                .Select(q => new { measure = q, device = GetDeviceByID<ISensorConfig>(q.IDDevice) })
+                .Select(x =>
                 {
                     var sensor = new SensorBaseValue
                     {
-                        ID = d.q.IDDevice.Value,
-                        RawValue = d.q.RawValue,
-                        Value = d.q.Value,
-                        APSValue = d.q.APSValue,
+                        ID = x.measure.IDDevice.Value,
+                        RawValue = x.measure.RawValue,
+                        Value = x.measure.Value,
+                        APSValue = x.measure.APSValue,
                     };
 
-                    sensor.Position = d.d?.Position;
-                    sensor.CreateTime = d.q.CreateTime.Value;
-                    sensor.Central = d.q.Central;
+                    sensor.Position = x.device?.Position;
+                    sensor.CreateTime = x.measure.CreateTime.Value;
+                    sensor.Central = x.measure.Central;
 
                     // alarm
-                    sensor.AG_Alarm = d.q.AG_Alarm.HasValue ? (EnumAlarmState?)d.q.AG_Alarm.Value : null;
-                    sensor.AO_Alarm = d.q.AO_Alarm.HasValue ? (EnumAlarmState?)d.q.AO_Alarm.Value : null;
-                    sensor.APS_Alarm = d.q.APS_Alarm.HasValue ? (EnumAlarmState?)d.q.APS_Alarm.Value : null;
-                    sensor.UW_Alarm = d.q.UW_Alarm.HasValue ? (EnumAlarmState?)d.q.UW_Alarm.Value : null;
+                    sensor.AG_Alarm = x.measure.AG_Alarm.HasValue ? (EnumAlarmState?)x.measure.AG_Alarm.Value : null;
+                    sensor.AO_Alarm = x.measure.AO_Alarm.HasValue ? (EnumAlarmState?)x.measure.AO_Alarm.Value : null;
+                    sensor.APS_Alarm = x.measure.APS_Alarm.HasValue ? (EnumAlarmState?)x.measure.APS_Alarm.Value : null;
+                    sensor.UW_Alarm = x.measure.UW_Alarm.HasValue ? (EnumAlarmState?)x.measure.UW_Alarm.Value : null;
 
-                    sensor.LockControlState1 = d.q.LockControlState1.HasValue ? (EnumLockControlState?)d.q.LockControlState1.Value : null;
-                    sensor.LockControlState2 = d.q.LockControlState2.HasValue ? (EnumLockControlState?)d.q.LockControlState2.Value : null;
-                    sensor.CalibMode = ConvertHelper.CastTo(d.q.CalibMode, (EnumCalibMode?)null);
+                    sensor.LockControlState1 = x.measure.LockControlState1.HasValue ? (EnumLockControlState?)x.measure.LockControlState1.Value : null;
+                    sensor.LockControlState2 = x.measure.LockControlState2.HasValue ? (EnumLockControlState?)x.measure.LockControlState2.Value : null;
+                    sensor.CalibMode = ConvertHelper.CastTo(x.measure.CalibMode, (EnumCalibMode?)null);
 
                     // Add more
-                    sensor.ChartCase = d.d?.ChartCase;
-                    sensor.Detector = d.d?.Detector;
+                    sensor.ChartCase = x.device?.ChartCase;
+                    sensor.Detector = x.device?.Detector;
 
                     return sensor;
                 });
