@@ -115,9 +115,9 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
         /// </summary>
         public void RegisterEventOnclick(Control control)
         {
-            if (control is TSensorValue sensor)
+            if (control is TSensorValue sensorValue)
             {
-                sensor.ClickValue += (s, e) =>
+                sensorValue.ClickValue += (s, e) =>
                 {
                     var m_device = this.GetSensor?.Invoke();
                     if (m_device == null)
@@ -125,7 +125,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.Home
 
                     this.ClickSensor?.Invoke(this, m_device);
                 };
-                sensor.RightClickValue += (s, e) =>
+                sensorValue.RightClickValue += (s, e) =>
                 {
                     var m_device = this.GetSensor?.Invoke();
                     if (m_device == null)
