@@ -197,8 +197,7 @@ namespace TALVIRIX.DesktopApp.CustomUI.UserControls.LocalPreview
 
         public async Task<bool> SetSavedTimeByTimeTop()
         {
-            DateTime time = ViewConfig.TopTime;
-            bool isSuccess = await _chartSavedTime.SaveSavedTime(time);
+            bool isSuccess = await _chartSavedTime.SaveSavedTime(ViewConfig.TopTime);
             await RefreshDisplayTime();
             return isSuccess;
         }
