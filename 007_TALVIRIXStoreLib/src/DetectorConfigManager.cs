@@ -107,8 +107,7 @@ namespace TALVIRIX.StoreLib
         public virtual async Task<bool> ReloadFromDatabase()
         {
             var detectors = await _detectorConfigRepository.GetListAsync();
-            var c = await _detectorFormulaConfigRepository.GetListAsync();
-            var formulas = c;
+            var formulas = await _detectorFormulaConfigRepository.GetListAsync();
             // The database reads happen before the lock so the caches are only held during the
             // swap; readers take the same lock, so they never see them between Clear and refill.
             lock (_lock_DetectorFormulaConfigs)
