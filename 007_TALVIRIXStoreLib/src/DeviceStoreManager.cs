@@ -27,10 +27,10 @@ namespace TALVIRIX.StoreLib
 
         public async Task<bool> ReloadFromDatabase()
         {
-            var arr = await _deviceConfigRepository.GetListAsync();
+            var deviceConfigs = await _deviceConfigRepository.GetListAsync();
             // Position must parse as an int for every row, or int.Parse throws before the cache is
             // touched; ordering here does not order the dictionary values.
-            var data = arr?.OrderBy(q=> int.Parse(q.Position)).ToList();
+            var data = deviceConfigs?.OrderBy(q=> int.Parse(q.Position)).ToList();
             // If the repository returns no list, the cache keeps what it holds.
             if (data == null) return false;
             lock (_lock_data)
@@ -57,14 +57,14 @@ namespace TALVIRIX.StoreLib
 
         public List<T> GetData<T>() where T : class
         {
-            List<DeviceConfigEntity> x;
+            List<DeviceConfigEntity> configs;
             // Readers take the lock a reload holds, so they never see the cache between Clear and refill.
-            lock (_lock_data) x = _deviceCached.Values.ToList();
+            lock (_lock_data) configs = _deviceCached.Values.ToList();
 
             // For the entity type itself the cached instances are returned directly, without
             // mapping.
-            if (typeof(T) == typeof(DeviceConfigEntity)) return x as List<T>;
-            var f = x?.Select(q => MapperHelper.Map<DeviceConfigEntity, T>(q))?.ToList();
+            if (typeof(T) == typeof(DeviceConfigEntity)) return configs as List<T>;
+            var f = configs?.Select(q => MapperHelper.Map<DeviceConfigEntity, T>(q))?.ToList();
             return f;
         }
 
@@ -72,15 +72,15 @@ namespace TALVIRIX.StoreLib
         {
             if (!idNull.HasValue) return default(T);
             var id = idNull.Value;
-            DeviceConfigEntity x;
+            DeviceConfigEntity config;
             // A null or unknown ID returns null for these class types.
             lock (_lock_data)
             {
                 if (!_deviceCached.ContainsKey(id)) return default(T);
-                _deviceCached.TryGetValue(id, out x);
+                _deviceCached.TryGetValue(id, out config);
             }
-            if (x is T value1) return value1;
-            var p = x == null ? default(T) : MapperHelper.Map<DeviceConfigEntity, T>(x);
+            if (config is T value) return value;
+            var p = config == null ? default(T) : MapperHelper.Map<DeviceConfigEntity, T>(config);
             return p;
         }
 
