@@ -20,7 +20,7 @@ namespace TALVIRIX.StoreLib
 
         public DeviceStoreManager(IDeviceConfigRepository _deviceConfigRepository, IDeviceRepository _deviceRepository, ConcurrentDictionary<Guid, DeviceConfigEntity> data = null)
         {
-            _deviceCached = data ?? new ConcurrentDictionary<Guid, DeviceConfigEntity>(); ;
+            _deviceCached = data ?? new ConcurrentDictionary<Guid, DeviceConfigEntity>();
             this._deviceConfigRepository = _deviceConfigRepository;
             this._deviceRepository = _deviceRepository;
         }
@@ -64,8 +64,7 @@ namespace TALVIRIX.StoreLib
             // For the entity type itself the cached instances are returned directly, without
             // mapping.
             if (typeof(T) == typeof(DeviceConfigEntity)) return configs as List<T>;
-            var f = configs?.Select(q => MapperHelper.Map<DeviceConfigEntity, T>(q))?.ToList();
-            return f;
+            return configs?.Select(q => MapperHelper.Map<DeviceConfigEntity, T>(q))?.ToList();
         }
 
         public T GetByID<T>(Guid? idNull) where T : class
@@ -80,8 +79,7 @@ namespace TALVIRIX.StoreLib
                 _deviceCached.TryGetValue(id, out config);
             }
             if (config is T value) return value;
-            var p = config == null ? default(T) : MapperHelper.Map<DeviceConfigEntity, T>(config);
-            return p;
+            return config == null ? default(T) : MapperHelper.Map<DeviceConfigEntity, T>(config);
         }
 
         public async Task<bool> UpdateDevice(params DeviceConfigEntity[] deviceConfigs)
