@@ -46,7 +46,7 @@ namespace TALVIRIX.StoreLib
             bool isCalib = calibMode == EnumCalibMode.Zero || calibMode == EnumCalibMode.RAKD;
 
             // The id is 0 so the line is keyed by idDevice when it is compared and merged.
-            var result = new AlarmCtrlLineEntity()
+            return new AlarmCtrlLineEntity()
             {
                 id = 0,
                 AlarmHigh = MeasureDataHelper.GetAlarmHigh(measureData.UW_Alarm),
@@ -57,15 +57,13 @@ namespace TALVIRIX.StoreLib
                 date_time = measureData.CreateTime,
                 idDevice = measureData.CopyIDDevice,
             };
-            return result;
         }
         /// <summary>
         /// Returns the number of history rows inserted, not the number of alarm lines merged.
         /// </summary>
         public virtual async Task<int> InsertAlarmControl(List<DeviceConfigEntity> deviceConfigEntities, IEnumerable<AlarmCtrlLineEntity> alarmCtrlLines)
         {
-            var currentAlarms1 = await _alarmCtrlLineRepository.GetListAsync();
-            var currentAlarms = currentAlarms1;
+            var currentAlarms = await _alarmCtrlLineRepository.GetListAsync();
             // Lines with idDevice 0 or less are dropped. A line is saved only when no current line
             // exists for that device, or when any of the five state fields differs. The date alone
             // does not count as a change.
@@ -109,8 +107,7 @@ namespace TALVIRIX.StoreLib
                                     IDDevice = c.device?.ID,
                                 });
             var alarmHistorysList = alarmHistorys.ToList();
-            var rowInserted = await _alarmControlHistoryRepository.InsertListAsync(alarmHistorysList);
-            return rowInserted;
+            return await _alarmControlHistoryRepository.InsertListAsync(alarmHistorysList);
 
         }
 
@@ -205,8 +202,7 @@ namespace TALVIRIX.StoreLib
                                     currentData.UW_Alarm = measureData.UW_Alarm;
                                     currentData.LockControlState1 = measureData.LockControlState1;
                                     currentData.LockControlState2 = measureData.LockControlState2;
-                                    var resultID = currentData.IDDevice.Value;
-                                    tmpHaveUpdated.Add(resultID);
+                                    tmpHaveUpdated.Add(currentData.IDDevice.Value);
                                 }
                             }
                         }
@@ -237,8 +233,7 @@ namespace TALVIRIX.StoreLib
                 }
                 if (haveAGAlarm)
                 {
-                    var resultID = measureData.IDDevice.Value;
-                    tmpHaveUpdated.Add(resultID);
+                    tmpHaveUpdated.Add(measureData.IDDevice.Value);
                 }
             }
 
