@@ -69,14 +69,14 @@ namespace TALVIRIX.StoreLib
             // does not count as a change.
             var newStateAlarms = alarmCtrlLines
             .Where(q => q.idDevice > 0)
-            .Select(x => new
+            .Select(alarm => new
             {
-                x,
-                c = currentAlarms.FirstOrDefault(q => q.idDevice == x.idDevice),
+                alarm,
+                current = currentAlarms.FirstOrDefault(q => q.idDevice == alarm.idDevice),
 
             })
-            .Where(c => c.c == null || c.c.AlarmAPS != c.x.AlarmAPS || c.c.AlarmHigh != c.x.AlarmHigh || c.c.AlarmLow != c.x.AlarmLow || c.c.ControlDevice != c.x.ControlDevice || c.c.Calib != c.x.Calib)
-            .Select(c => c.x);
+            .Where(c => c.current == null || c.current.AlarmAPS != c.alarm.AlarmAPS || c.current.AlarmHigh != c.alarm.AlarmHigh || c.current.AlarmLow != c.alarm.AlarmLow || c.current.ControlDevice != c.alarm.ControlDevice || c.current.Calib != c.alarm.Calib)
+            .Select(c => c.alarm);
             // The result is materialised once so the query against currentAlarms runs a single
             // time before the merge.
             var newStateAlarmsList = newStateAlarms.ToList();
@@ -114,7 +114,7 @@ namespace TALVIRIX.StoreLib
 
         public List<AlarmCtrlLineEntity> CaculateAlarmControl(List<MeasureDataEntity> newMeasureData, List<DeviceConfigEntity> devices, out List<MeasureDataEntity> dataUpdated)
         {
-            var tmpHaveUpdated = new List<Guid>();
+            var updatedDeviceIDs = new List<Guid>();
             // Every map is keyed by CopyID, and ToDictionary throws if two devices share a CopyID.
             var mapAGDevicesByIDCopy = devices
                 .Where(q => q.CopyID.HasValue
@@ -202,7 +202,7 @@ namespace TALVIRIX.StoreLib
                                     currentData.UW_Alarm = measureData.UW_Alarm;
                                     currentData.LockControlState1 = measureData.LockControlState1;
                                     currentData.LockControlState2 = measureData.LockControlState2;
-                                    tmpHaveUpdated.Add(currentData.IDDevice.Value);
+                                    updatedDeviceIDs.Add(currentData.IDDevice.Value);
                                 }
                             }
                         }
@@ -233,7 +233,7 @@ namespace TALVIRIX.StoreLib
                 }
                 if (haveAGAlarm)
                 {
-                    tmpHaveUpdated.Add(measureData.IDDevice.Value);
+                    updatedDeviceIDs.Add(measureData.IDDevice.Value);
                 }
             }
 
@@ -242,7 +242,7 @@ namespace TALVIRIX.StoreLib
             // here, so it matches only if Guid.Empty was added, and it is then dropped by the
             // ContainsKey check before .Value is read.
             dataUpdated = newMeasureData
-                .Where(q => tmpHaveUpdated.Contains(q.IDDevice ?? Guid.Empty))
+                .Where(q => updatedDeviceIDs.Contains(q.IDDevice ?? Guid.Empty))
                 .Where(q => mapCaculatedByPASettings.ContainsKey(q.IDDevice.Value))
                 .Select(sourceItem =>
                 {
@@ -274,12 +274,12 @@ namespace TALVIRIX.StoreLib
             // switched-off and skipped devices. The device may be null, and
             // ConvertToAlarmCtrlLineEntity receives it as null.
             var result = mapCaculatedByPASettings.Values
-                            .Select(x => new
+                            .Select(measureData => new
                             {
-                                x,
-                                device = mapDevices.TryGetValue(x.CopyIDDevice, out var device) ? device : null,
+                                measureData,
+                                device = mapDevices.TryGetValue(measureData.CopyIDDevice, out var device) ? device : null,
                             })
-                            .Select(c => ConvertToAlarmCtrlLineEntity(c.x, c.device))
+                            .Select(c => ConvertToAlarmCtrlLineEntity(c.measureData, c.device))
                             .ToList();
             ServiceLogger.PrintMessage("AlarmHigh ON: " + TextFormatHelper.StringJoin(result.Where(q => q.AlarmHigh == "1").Select(q => q.idDevice), ","));
             ServiceLogger.PrintMessage("AlarmLow ON: " + TextFormatHelper.StringJoin(result.Where(q => q.AlarmLow == "1").Select(q => q.idDevice), ","));
