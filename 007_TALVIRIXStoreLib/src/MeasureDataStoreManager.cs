@@ -656,8 +656,7 @@ namespace TALVIRIX.StoreLib
 				default:
 					throw new NotSupportedException($"ChartCase={ChartCase}");
 			}
-			var alarmString = string.Join("_", alarms);
-			return alarmString;
+			return string.Join("_", alarms);
 		}
 		public bool HasChangeAlarm(string lastAlarm, MeasureDataEntity item, DeviceConfigEntity device, out string alarming)
 		{
@@ -1056,7 +1055,7 @@ namespace TALVIRIX.StoreLib
 					v.LockControlState2 = (int)lockControlState2;
 					v.ID = Guid.NewGuid();
 
-					bool hasUW = this.UpdateAlarmUw(ref v, v.UW_Alarm);
+					this.UpdateAlarmUw(ref v, v.UW_Alarm);
 					// The save is waited for, so a failed write fails the call. The lock is re-entered
 					// on this same thread.
 					this.UpdateByRawValue(v).ConfigureAwait(false).GetAwaiter().GetResult();
