@@ -310,17 +310,17 @@ namespace TALVIRIX.StoreLib
 		{
 			lock (this._lock_LastMeasureData)
 			{
-				if (CacheMeasureDatas.TryGetValue(iDDevice, out MeasureDataEntity v))
+				if (CacheMeasureDatas.TryGetValue(iDDevice, out MeasureDataEntity cached))
 				{
 					// If the device is already in the requested mode, the call returns false and
 					// nothing is written. If the device is not in the cache at all, a
 					// KeyNotFoundException is thrown.
-					if (v?.CalibMode == calibMode.CastToInt()) return false;
+					if (cached?.CalibMode == calibMode.CastToInt()) return false;
 
-					ServiceLogger.PrintMessage($"UpdateCalibMode: CopyIDDevice={v.CopyIDDevice}, oldState: {v.CalibMode.CastTo<EnumCalibMode?>()}=>{calibMode}");
-					v.CalibMode = calibMode.CastTo<int?>();
-					v.Value = 0;
-					v.RawValue = calibMode.GetDescription();
+					ServiceLogger.PrintMessage($"UpdateCalibMode: CopyIDDevice={cached.CopyIDDevice}, oldState: {cached.CalibMode.CastTo<EnumCalibMode?>()}=>{calibMode}");
+					cached.CalibMode = calibMode.CastTo<int?>();
+					cached.Value = 0;
+					cached.RawValue = calibMode.GetDescription();
 					if (calibMode == EnumCalibMode.BlockRequestCalib)
 					{
 						// Setting BlockRequestCalib also starts a blocking period. That period is
@@ -331,7 +331,7 @@ namespace TALVIRIX.StoreLib
 
 					// NotReady and ShotDown use DeviceAyncToServerRealtimeWrited as their chart
 					// case. UpdateByRawValue skips caching for that chart case, so only the
-					// in-place change to v above is applied to the cache.
+					// in-place change to cached above is applied to the cache.
 					var chartCase = EnumChartCase.DeviceAyncToServerRealtimeWrited;
 					switch (calibMode)
 					{
@@ -354,7 +354,7 @@ namespace TALVIRIX.StoreLib
 					// A new copy with a fresh ID goes through UpdateByRawValue so the mode change
 					// is saved as its own row. The lock being re-entered is the same one, and lock
 					// is reentrant on the same thread.
-					var copy = ConvertHelper.DeepCopy<MeasureDataEntity>(v);
+					var copy = ConvertHelper.DeepCopy<MeasureDataEntity>(cached);
 					copy.CreateTime = DateTime.Now;
 					copy.CalibMode = calibMode.CastToInt();
 					copy.RawValue = calibMode.GetDescription();
@@ -734,10 +734,10 @@ namespace TALVIRIX.StoreLib
 			// The UW and lock states are worked out once here, before any early return below. This
 			// way an unknown device, a device that is OFF, or a reading that is empty or not a
 			// number still carries lock and UW states that follow from the previous reading.
-			var m1 = MeasureDataStoreManager.Caculate_UW_Lock_12(item, oldMeasure, deviceConfig);
-			item.LockControlState1 = m1.LockControlState1.CastToInt();
-			item.LockControlState2 = m1.LockControlState2.CastToInt();
-			item.UW_Alarm = m1.UW_Alarm.CastToInt();
+			var firstPass = MeasureDataStoreManager.Caculate_UW_Lock_12(item, oldMeasure, deviceConfig);
+			item.LockControlState1 = firstPass.LockControlState1.CastToInt();
+			item.LockControlState2 = firstPass.LockControlState2.CastToInt();
+			item.UW_Alarm = firstPass.UW_Alarm.CastToInt();
 
 
 			if (deviceConfig == null)
@@ -882,8 +882,8 @@ namespace TALVIRIX.StoreLib
 						item.ChartCase = DTO.Enums.EnumChartCase.InWork.CastTo<int>();
 						break;
 				}
-				var formulaEntity = this._detectorConfigManager.GetFormulaBy(deviceConfig.Detector, numberValue, out DetectorFormulaConfigEntity detectorFormulaConfig);
-				if (!formulaEntity)
+				var hasFormula = this._detectorConfigManager.GetFormulaBy(deviceConfig.Detector, numberValue, out DetectorFormulaConfigEntity detectorFormulaConfig);
+				if (!hasFormula)
 				{
 					// No formula covers this value. Values outside the detector's limits are
 					// marked as errors and locks are set to LockError. The other unmatched values
@@ -962,10 +962,10 @@ namespace TALVIRIX.StoreLib
 
 			// The UW and lock states are worked out a second time, now from the freshly calculated
 			// AG and AO alarms. The first pass used whatever alarm values the item arrived with.
-			var m2 = MeasureDataStoreManager.Caculate_UW_Lock_12(item, oldMeasure, deviceConfig);
-			item.LockControlState1 = m2.LockControlState1.CastToInt();
-			item.LockControlState2 = m2.LockControlState2.CastToInt();
-			item.UW_Alarm = m2.UW_Alarm.CastToInt();
+			var secondPass = MeasureDataStoreManager.Caculate_UW_Lock_12(item, oldMeasure, deviceConfig);
+			item.LockControlState1 = secondPass.LockControlState1.CastToInt();
+			item.LockControlState2 = secondPass.LockControlState2.CastToInt();
+			item.UW_Alarm = secondPass.UW_Alarm.CastToInt();
 			switch (currentCalibState)
 			{
 				case EnumCalibMode.NotReady:
@@ -1032,10 +1032,10 @@ namespace TALVIRIX.StoreLib
 			var LockControlState = measure.LockControlState1.CastTo<EnumLockControlState>();
 			var AGState = measure.AG_Alarm?.CastTo<EnumAlarmState>() ?? EnumAlarmState.Normal;
 			var oldModeUW_Measure = oldValue?.CastTo<EnumAlarmState>();
-			var newStateMask = MeasureDataHelper.CalculateStateUW(AGState, LockControlState, SwitchingOffType, SwitchingOffControl, oldModeUW_Measure).CastToInt();
-			if (measure.UW_Alarm != newStateMask)
+			var newUWState = MeasureDataHelper.CalculateStateUW(AGState, LockControlState, SwitchingOffType, SwitchingOffControl, oldModeUW_Measure).CastToInt();
+			if (measure.UW_Alarm != newUWState)
 			{
-				measure.UW_Alarm = newStateMask;
+				measure.UW_Alarm = newUWState;
 				return true;
 			}
 			return false;
@@ -1044,21 +1044,21 @@ namespace TALVIRIX.StoreLib
 		{
 			lock (this._lock_LastMeasureData)
 			{
-				if (CacheMeasureDatas.TryGetValue(iDDevice, out MeasureDataEntity v))
+				if (CacheMeasureDatas.TryGetValue(iDDevice, out MeasureDataEntity cached))
 				{
-					ServiceLogger.PrintMessage($"UpdateLockControl: CopyIDDevice={v.CopyIDDevice}, LockControlState2: {(EnumLockControlState?)v.LockControlState2}=>{lockControlState2}, LockControlState1: {(EnumLockControlState?)v.LockControlState1}=>{lockControlState1}");
+					ServiceLogger.PrintMessage($"UpdateLockControl: CopyIDDevice={cached.CopyIDDevice}, LockControlState2: {(EnumLockControlState?)cached.LockControlState2}=>{lockControlState2}, LockControlState1: {(EnumLockControlState?)cached.LockControlState1}=>{lockControlState1}");
 					// Unchanged lock states return false without saving. The log line is still
 					// printed before this check.
-					if (v.LockControlState1 == (int)lockControlState1 && v.LockControlState2 == (int)lockControlState2) return false;
+					if (cached.LockControlState1 == (int)lockControlState1 && cached.LockControlState2 == (int)lockControlState2) return false;
 
-					v.LockControlState1 = (int)lockControlState1;
-					v.LockControlState2 = (int)lockControlState2;
-					v.ID = Guid.NewGuid();
+					cached.LockControlState1 = (int)lockControlState1;
+					cached.LockControlState2 = (int)lockControlState2;
+					cached.ID = Guid.NewGuid();
 
-					this.UpdateAlarmUw(ref v, v.UW_Alarm);
+					this.UpdateAlarmUw(ref cached, cached.UW_Alarm);
 					// The save is waited for, so a failed write fails the call. The lock is re-entered
 					// on this same thread.
-					this.UpdateByRawValue(v).ConfigureAwait(false).GetAwaiter().GetResult();
+					this.UpdateByRawValue(cached).ConfigureAwait(false).GetAwaiter().GetResult();
 					return true;
 				}
 			}
@@ -1089,19 +1089,19 @@ namespace TALVIRIX.StoreLib
 			var key = IDDevice;
 			if (PreviewAPSMeasure.ContainsKey(key))
 			{
-				var item = PreviewAPSMeasure[key];
+				var previewAPS = PreviewAPSMeasure[key];
 				// APS is the difference between the newest and oldest of the four stored values;
 				// for example, [10, 12, 15, 19] gives 9. It is null until four values exist or
 				// when either end value is null.
-				if (item.Count >= MAX_APS)
+				if (previewAPS.Count >= MAX_APS)
 				{
-					var a = item[0];
-					var b = item[MAX_APS - 1];
-					if (a.HasValue && b.HasValue)
+					var oldest = previewAPS[0];
+					var newest = previewAPS[MAX_APS - 1];
+					if (oldest.HasValue && newest.HasValue)
 					{
-						var c = b - a;
-						ServiceLogger.PrintMessage($"APS = {c}: {string.Join(", ", item)}");
-						return c;
+						var aps = newest - oldest;
+						ServiceLogger.PrintMessage($"APS = {aps}: {string.Join(", ", previewAPS)}");
+						return aps;
 					}
 				}
 			}
