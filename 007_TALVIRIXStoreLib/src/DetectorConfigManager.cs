@@ -122,7 +122,7 @@ namespace TALVIRIX.StoreLib
                          .Select(detector => new
                          {
                              detector,
-                             f = formulas.Where(f => f.IDDetector == detector.ID && ConvertHelper.CastTo<EnumStateEntity?>(f.State, EnumStateEntity.Valid) == EnumStateEntity.Valid)
+                             validFormulas = formulas.Where(f => f.IDDetector == detector.ID && ConvertHelper.CastTo<EnumStateEntity?>(f.State, EnumStateEntity.Valid) == EnumStateEntity.Valid)
                          });
 
                 foreach (var item in detectorFormulas)
@@ -130,7 +130,7 @@ namespace TALVIRIX.StoreLib
                     var key = item.detector.ID;
                     // A duplicate detector ID keeps the first entry, since TryAdd ignores later
                     // ones.
-                    FormulaConfigs.TryAdd(key, item.f.ToList());
+                    FormulaConfigs.TryAdd(key, item.validFormulas.ToList());
                     DetectorConfigs.TryAdd(key, item.detector);
                 }
 
